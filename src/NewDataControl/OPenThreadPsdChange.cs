@@ -3,7 +3,6 @@ using 客户端主程序.Support;
 using System.Data;
 using System.Threading;
 using System.Windows.Forms;
-using 客户端主程序.SqlServerDataAdapter;
 
 namespace 客户端主程序.NewDataControl
 {

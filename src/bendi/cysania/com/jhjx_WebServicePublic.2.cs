@@ -5,6 +5,36 @@ namespace 客户端主程序.bendi.cysania.com {
     using System.Xml.Serialization;
 
     public partial class jhjx_WebServicePublic : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private DelPictureCompletedEventHandler hd;
+        private fp_addCompletedEventHandler he;
+        private fp_editCompletedEventHandler hf;
+        private jjr_saveCompletedEventHandler hg;
+        private jjr_setCompletedEventHandler hh;
+        private jjr_ResubmitCompletedEventHandler hi;
+        private skzh_setCompletedEventHandler hj;
+        private skzh_addCompletedEventHandler hk;
+        private skzh_editCompletedEventHandler hl;
+        private skzh_deleteCompletedEventHandler hm;
+        private Set_MrAddressCompletedEventHandler hn;
+        private Del_AddressCompletedEventHandler ho;
+        private Save_AddressCompletedEventHandler hp;
+        private Get_EditAddressCompletedEventHandler hq;
+        private IsOnOpenTimeCompletedEventHandler hr;
+        private IsOnOpenDayCompletedEventHandler hs;
+        private jszhzxCompletedEventHandler hu;
+        private GetjjrStateCompletedEventHandler hv;
+        private Get_BasicInfoCompletedEventHandler hw;
+        private GetSelSHZTCompletedEventHandler hx;
+        private GetIsZTXYWCompletedEventHandler hy;
+        private GetZHDQKYYECompletedEventHandler hz;
+        private GetSatrtSPFLCompletedEventHandler ia;
+        private GetChildSPFLCompletedEventHandler ib;
+        private GetSPXXSortIDCompletedEventHandler ic;
+        private ReturnMMJBascDataCompletedEventHandler ie;
+        private VerifyBuyerDataPassCompletedEventHandler ig;
+        private VerifyBuyerDataRejectCompletedEventHandler ih;
+        private VerifySellerDataPassCompletedEventHandler ii;
+
         
         /// <remarks/>
         public event DelPictureCompletedEventHandler DelPictureCompleted {

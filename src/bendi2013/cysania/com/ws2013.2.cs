@@ -3,6 +3,35 @@ namespace 客户端主程序.bendi2013.cysania.com {
     using System.Web.Services;
     using System.Web.Services.Protocols;
     public partial class ws2013 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private UpdateMMJGRCompletedEventHandler bd;
+        private JJRPassMMJCompletedEventHandler be;
+        private JJRRejectMMJCompletedEventHandler bf;
+        private GetMMJDataCompletedEventHandler bg;
+        private GetJJRDataCompletedEventHandler bh;
+        private GetJJRYHXXCompletedEventHandler bi;
+        private GetMMJJYZHDataCompletedEventHandler bj;
+        private GetJYZHSHDataCompletedEventHandler bk;
+        private GetJJRZGZSCompletedEventHandler bl;
+        private ZT_HF_XYHSHCompletedEventHandler bm;
+        private ZT_HF_XYHSHCSZTCompletedEventHandler bn;
+        private SetZTHFYHXYWCompletedEventHandler bo;
+        private GetSiftJJRDataCompletedEventHandler bp;
+        private GetSelectJudgeJJRDataCompletedEventHandler bq;
+        private Jhjx_dbCompletedEventHandler br;
+        private Jhjx_hwqsCompletedEventHandler bs;
+        private UserRegisterCompletedEventHandler bt;
+        private UserChangeRegisterCompletedEventHandler bu;
+        private reSendValNumCompletedEventHandler bv;
+        private AccountIDCompletedEventHandler bw;
+        private SendValNumberCompletedEventHandler bx;
+        private ChangePasswordCompletedEventHandler bz;
+        private GetTHDFPCompletedEventHandler ca;
+        private SaveTHDCompletedEventHandler cb;
+        private CKTHDCompletedEventHandler cc;
+        private GetGLJJRGLJGCompletedEventHandler cd;
+        private GetZJCXinfoCompletedEventHandler ce;
+        private PsdChangeCompletedEventHandler cf;
+
         /// <summary>
         /// Each event stores its handlers in its own delegate field, so subscribing to one
         /// completion notice never triggers another. An event with no subscribers leaves its field

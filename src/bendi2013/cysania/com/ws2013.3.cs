@@ -6,6 +6,36 @@ namespace 客户端主程序.bendi2013.cysania.com {
     
     
     public partial class ws2013 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private GetTongJiCompletedEventHandler cg;
+        private SetTBDCompletedEventHandler ch;
+        private TBD_CXCompletedEventHandler ci;
+        private YDD_CXCompletedEventHandler cj;
+        private YDD_XGCompletedEventHandler ck;
+        private TBD_XGCompletedEventHandler cl;
+        private SetYDDCompletedEventHandler cm;
+        private SetYDDCGCompletedEventHandler cn;
+        private SetTBDCGCompletedEventHandler co;
+        private SCFHDCompletedEventHandler cp;
+        private CKFHDCompletedEventHandler cq;
+        private AccountActivateCompletedEventHandler cr;
+        private LRFHXXCompletedEventHandler ct;
+        private LRFPXXCompletedEventHandler cu;
+        private InsertSelTQBuyQSCompletedEventHandler cv;
+        private serverWJNLYBZJJKCompletedEventHandler cw;
+        private ServerHTQMJKCompletedEventHandler cx;
+        private ServerMYJJRKSCompletedEventHandler cy;
+        private serverRunZDQSCompletedEventHandler da;
+        private WTYCLCompletedEventHandler db;
+        private GetNewUserStateCompletedEventHandler dc;
+        private GetSHWJinfoCompletedEventHandler dd;
+        private DelPictureCompletedEventHandler de;
+        private HWqs_ycinfoCompletedEventHandler df;
+        private DWControversialCompletedEventHandler dh;
+        private DWConfirmCompletedEventHandler di;
+        private GetYDDcaogaoinfoCompletedEventHandler dj;
+        private TBD_GetCGinfoCompletedEventHandler dk;
+        private TBDYDDbzh_GetCGinfoCompletedEventHandler dl;
+
 
         public event GetTongJiCompletedEventHandler GetTongJiCompleted {
             add {

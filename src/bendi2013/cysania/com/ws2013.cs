@@ -232,5 +232,18 @@ namespace 客户端主程序.bendi2013.cysania.com {
         public event UpdateJJRGRCompletedEventHandler UpdateJJRGRCompleted;
         
         public event UpdateMMJDWCompletedEventHandler UpdateMMJDWCompleted;
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }

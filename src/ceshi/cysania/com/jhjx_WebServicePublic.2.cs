@@ -1,5 +1,35 @@
 namespace 客户端主程序.ceshi.cysania.com {
     public partial class jhjx_WebServicePublic : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private DelPictureCompletedEventHandler el;
+        private fp_addCompletedEventHandler em;
+        private fp_editCompletedEventHandler en;
+        private jjr_saveCompletedEventHandler eo;
+        private jjr_setCompletedEventHandler ep;
+        private jjr_ResubmitCompletedEventHandler eq;
+        private skzh_setCompletedEventHandler er;
+        private skzh_addCompletedEventHandler es;
+        private skzh_editCompletedEventHandler et;
+        private skzh_deleteCompletedEventHandler eu;
+        private Set_MrAddressCompletedEventHandler ev;
+        private Del_AddressCompletedEventHandler ew;
+        private Save_AddressCompletedEventHandler ex;
+        private Get_EditAddressCompletedEventHandler ey;
+        private IsOnOpenTimeCompletedEventHandler ez;
+        private IsOnOpenDayCompletedEventHandler fa;
+        private jszhzxCompletedEventHandler fb;
+        private GetjjrStateCompletedEventHandler fc;
+        private Get_BasicInfoCompletedEventHandler fd;
+        private GetSelSHZTCompletedEventHandler fe;
+        private GetIsZTXYWCompletedEventHandler ff;
+        private GetZHDQKYYECompletedEventHandler fg;
+        private GetSatrtSPFLCompletedEventHandler fh;
+        private GetChildSPFLCompletedEventHandler fi;
+        private GetSPXXSortIDCompletedEventHandler fj;
+        private ReturnMMJBascDataCompletedEventHandler fk;
+        private VerifyBuyerDataPassCompletedEventHandler fl;
+        private VerifyBuyerDataRejectCompletedEventHandler fm;
+        private VerifySellerDataPassCompletedEventHandler fn;
+
 
         /// <remarks/>
         public event DelPictureCompletedEventHandler DelPictureCompleted {

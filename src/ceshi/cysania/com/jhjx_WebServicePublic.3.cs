@@ -14,12 +14,12 @@ namespace 客户端主程序.ceshi.cysania.com {
         private void Onjjr_ResubmitOperationCompleted(object arg) {
             // When nobody is subscribed the completed call is dropped silently, including any
             // Error it carried, so subscribe before starting the call if failures matter.
-            if ((this.jjr_ResubmitCompleted != null)) {
+            if ((this.eq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The callback runs on the synchronization context captured when InvokeAsync was
                 // called, so in a UI client handlers may touch controls directly; results are
                 // handed over unread here, leaving any error to whoever reads the event args.
-                this.jjr_ResubmitCompleted(this, new jjr_ResubmitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.eq(this, new jjr_ResubmitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/skzh_set", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -41,9 +41,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("skzh_set", new object[] { obj }, this.skzh_setOperationCompleted, userState);
         }
         private void Onskzh_setOperationCompleted(object arg) {
-            if ((this.skzh_setCompleted != null)) {
+            if ((this.er != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.skzh_setCompleted(this, new skzh_setCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.er(this, new skzh_setCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/skzh_add", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -61,9 +61,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("skzh_add", new object[] { obj }, this.skzh_addOperationCompleted, userState);
         }
         private void Onskzh_addOperationCompleted(object arg) {
-            if ((this.skzh_addCompleted != null)) {
+            if ((this.es != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.skzh_addCompleted(this, new skzh_addCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.es(this, new skzh_addCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/skzh_edit", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -81,9 +81,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("skzh_edit", new object[] { obj }, this.skzh_editOperationCompleted, userState);
         }
         private void Onskzh_editOperationCompleted(object arg) {
-            if ((this.skzh_editCompleted != null)) {
+            if ((this.et != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.skzh_editCompleted(this, new skzh_editCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.et(this, new skzh_editCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/skzh_delete", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -101,9 +101,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("skzh_delete", new object[] { obj }, this.skzh_deleteOperationCompleted, userState);
         }
         private void Onskzh_deleteOperationCompleted(object arg) {
-            if ((this.skzh_deleteCompleted != null)) {
+            if ((this.eu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.skzh_deleteCompleted(this, new skzh_deleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.eu(this, new skzh_deleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/Set_MrAddress", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -128,9 +128,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("Set_MrAddress", new object[] { number, dlyx }, this.Set_MrAddressOperationCompleted, userState);
         }
         private void OnSet_MrAddressOperationCompleted(object arg) {
-            if ((this.Set_MrAddressCompleted != null)) {
+            if ((this.ev != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Set_MrAddressCompleted(this, new Set_MrAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ev(this, new Set_MrAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/Del_Address", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -150,9 +150,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("Del_Address", new object[] { number, dlyx }, this.Del_AddressOperationCompleted, userState);
         }
         private void OnDel_AddressOperationCompleted(object arg) {
-            if ((this.Del_AddressCompleted != null)) {
+            if ((this.ew != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Del_AddressCompleted(this, new Del_AddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ew(this, new Del_AddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <summary>
@@ -180,9 +180,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("Save_Address", new object[] { InputStr }, this.Save_AddressOperationCompleted, userState);
         }
         private void OnSave_AddressOperationCompleted(object arg) {
-            if ((this.Save_AddressCompleted != null)) {
+            if ((this.ex != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Save_AddressCompleted(this, new Save_AddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ex(this, new Save_AddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/Get_EditAddress", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -202,9 +202,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("Get_EditAddress", new object[] { number, dlyx }, this.Get_EditAddressOperationCompleted, userState);
         }
         private void OnGet_EditAddressOperationCompleted(object arg) {
-            if ((this.Get_EditAddressCompleted != null)) {
+            if ((this.ey != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Get_EditAddressCompleted(this, new Get_EditAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ey(this, new Get_EditAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <summary>
@@ -232,9 +232,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("IsOnOpenTime", new object[0], this.IsOnOpenTimeOperationCompleted, userState);
         }
         private void OnIsOnOpenTimeOperationCompleted(object arg) {
-            if ((this.IsOnOpenTimeCompleted != null)) {
+            if ((this.ez != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsOnOpenTimeCompleted(this, new IsOnOpenTimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ez(this, new IsOnOpenTimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <summary>
@@ -256,9 +256,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("IsOnOpenDay", new object[0], this.IsOnOpenDayOperationCompleted, userState);
         }
         private void OnIsOnOpenDayOperationCompleted(object arg) {
-            if ((this.IsOnOpenDayCompleted != null)) {
+            if ((this.fa != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsOnOpenDayCompleted(this, new IsOnOpenDayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fa(this, new IsOnOpenDayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/jszhzx", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -278,9 +278,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("jszhzx", new object[] { dt, Type }, this.jszhzxOperationCompleted, userState);
         }
         private void OnjszhzxOperationCompleted(object arg) {
-            if ((this.jszhzxCompleted != null)) {
+            if ((this.fb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jszhzxCompleted(this, new jszhzxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fb(this, new jszhzxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/GetjjrState", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -300,9 +300,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("GetjjrState", new object[] { Strjjrjsbh }, this.GetjjrStateOperationCompleted, userState);
         }
         private void OnGetjjrStateOperationCompleted(object arg) {
-            if ((this.GetjjrStateCompleted != null)) {
+            if ((this.fc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetjjrStateCompleted(this, new GetjjrStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fc(this, new GetjjrStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/Get_BasicInfo", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -322,9 +322,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("Get_BasicInfo", new object[] { dlyx, jsbh }, this.Get_BasicInfoOperationCompleted, userState);
         }
         private void OnGet_BasicInfoOperationCompleted(object arg) {
-            if ((this.Get_BasicInfoCompleted != null)) {
+            if ((this.fd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Get_BasicInfoCompleted(this, new Get_BasicInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fd(this, new Get_BasicInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/GetSelSHZT", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -342,9 +342,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("GetSelSHZT", new object[] { user_mail }, this.GetSelSHZTOperationCompleted, userState);
         }
         private void OnGetSelSHZTOperationCompleted(object arg) {
-            if ((this.GetSelSHZTCompleted != null)) {
+            if ((this.fe != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSelSHZTCompleted(this, new GetSelSHZTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fe(this, new GetSelSHZTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/GetIsZTXYW", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -362,9 +362,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("GetIsZTXYW", new object[] { user_mail }, this.GetIsZTXYWOperationCompleted, userState);
         }
         private void OnGetIsZTXYWOperationCompleted(object arg) {
-            if ((this.GetIsZTXYWCompleted != null)) {
+            if ((this.ff != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetIsZTXYWCompleted(this, new GetIsZTXYWCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ff(this, new GetIsZTXYWCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <summary>
@@ -386,9 +386,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("GetZHDQKYYE", new object[] { user_mail }, this.GetZHDQKYYEOperationCompleted, userState);
         }
         private void OnGetZHDQKYYEOperationCompleted(object arg) {
-            if ((this.GetZHDQKYYECompleted != null)) {
+            if ((this.fg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetZHDQKYYECompleted(this, new GetZHDQKYYECompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fg(this, new GetZHDQKYYECompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <summary>
@@ -410,9 +410,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("GetSatrtSPFL", new object[0], this.GetSatrtSPFLOperationCompleted, userState);
         }
         private void OnGetSatrtSPFLOperationCompleted(object arg) {
-            if ((this.GetSatrtSPFLCompleted != null)) {
+            if ((this.fh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSatrtSPFLCompleted(this, new GetSatrtSPFLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fh(this, new GetSatrtSPFLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <summary>
@@ -434,9 +434,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("GetChildSPFL", new object[] { sortName }, this.GetChildSPFLOperationCompleted, userState);
         }
         private void OnGetChildSPFLOperationCompleted(object arg) {
-            if ((this.GetChildSPFLCompleted != null)) {
+            if ((this.fi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetChildSPFLCompleted(this, new GetChildSPFLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fi(this, new GetChildSPFLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/GetSPXXSortID", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -454,9 +454,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("GetSPXXSortID", new object[] { StartSPFL, SecondSPFL, ThreeSPFL }, this.GetSPXXSortIDOperationCompleted, userState);
         }
         private void OnGetSPXXSortIDOperationCompleted(object arg) {
-            if ((this.GetSPXXSortIDCompleted != null)) {
+            if ((this.fj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSPXXSortIDCompleted(this, new GetSPXXSortIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fj(this, new GetSPXXSortIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/ReturnMMJBascData", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -466,6 +466,48 @@ namespace 客户端主程序.ceshi.cysania.com {
         }
         public void ReturnMMJBascDataAsync(string jslx, string jsbh, string jjrjsbh) {
             this.ReturnMMJBascDataAsync(jslx, jsbh, jjrjsbh, null);
+        }
+        public void ReturnMMJBascDataAsync(string jslx, string jsbh, string jjrjsbh, object userState) {
+            if ((this.ReturnMMJBascDataOperationCompleted == null)) {
+                this.ReturnMMJBascDataOperationCompleted = new System.Threading.SendOrPostCallback(this.OnReturnMMJBascDataOperationCompleted);
+            }
+            this.InvokeAsync("ReturnMMJBascData", new object[] { jslx, jsbh, jjrjsbh }, this.ReturnMMJBascDataOperationCompleted, userState);
+        }
+        private void OnReturnMMJBascDataOperationCompleted(object arg) {
+            if ((this.fk != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.fk(this, new ReturnMMJBascDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/test_dsfl", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet test_dsfl(string tbname) {
+            object[] results = this.Invoke("test_dsfl", new object[] { tbname });
+            return ((System.Data.DataSet)(results[0]));
+        }
+        [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/GetSPFL", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet GetSPFL(string jszh) {
+            object[] results = this.Invoke("GetSPFL", new object[] { jszh });
+            return ((System.Data.DataSet)(results[0]));
+        }
+        [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/FBTHXXSaveADD", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet FBTHXXSaveADD(System.Data.DataSet ds) {
+            object[] results = this.Invoke("FBTHXXSaveADD", new object[] { ds });
+            return ((System.Data.DataSet)(results[0]));
+        }
+        [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/XDYDDSaveADD", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet XDYDDSaveADD(System.Data.DataSet ds) {
+            object[] results = this.Invoke("XDYDDSaveADD", new object[] { ds });
+            return ((System.Data.DataSet)(results[0]));
+        }
+        [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/UpdateOrDeleteYDD", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string UpdateOrDeleteYDD(System.Data.DataSet ds) {
+            object[] results = this.Invoke("UpdateOrDeleteYDD", new object[] { ds });
+            return ((string)(results[0]));
+        }
+        [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/PayLYHZJ", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string PayLYHZJ(string zhubiao, string zibiao, string jsbh) {
+            object[] results = this.Invoke("PayLYHZJ", new object[] { zhubiao, zibiao, jsbh });
+            return ((string)(results[0]));
         }
     }
 }

@@ -226,5 +226,18 @@ namespace 客户端主程序.ceshi.cysania.com {
         public event test_save_or_updateCompletedEventHandler test_save_or_updateCompleted;
 
         public event GetDataSetCompletedEventHandler GetDataSetCompleted;
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }

@@ -2,6 +2,35 @@ using System.Web.Services.Protocols;
 
 namespace 客户端主程序.ceshi2013.cysania.com {
     public partial class ws2013 : SoapHttpClientProtocol {
+        private UpdateMMJGRCompletedEventHandler ka;
+        private JJRPassMMJCompletedEventHandler kb;
+        private JJRRejectMMJCompletedEventHandler kc;
+        private GetMMJDataCompletedEventHandler kd;
+        private GetJJRDataCompletedEventHandler ke;
+        private GetJJRYHXXCompletedEventHandler kf;
+        private GetMMJJYZHDataCompletedEventHandler kg;
+        private GetJYZHSHDataCompletedEventHandler kh;
+        private GetJJRZGZSCompletedEventHandler ki;
+        private ZT_HF_XYHSHCompletedEventHandler kj;
+        private ZT_HF_XYHSHCSZTCompletedEventHandler kk;
+        private SetZTHFYHXYWCompletedEventHandler kl;
+        private GetSiftJJRDataCompletedEventHandler km;
+        private GetSelectJudgeJJRDataCompletedEventHandler kn;
+        private Jhjx_dbCompletedEventHandler ko;
+        private Jhjx_hwqsCompletedEventHandler kp;
+        private UserRegisterCompletedEventHandler kq;
+        private UserChangeRegisterCompletedEventHandler kr;
+        private reSendValNumCompletedEventHandler ks;
+        private AccountIDCompletedEventHandler kt;
+        private SendValNumberCompletedEventHandler ku;
+        private ChangePasswordCompletedEventHandler kv;
+        private GetTHDFPCompletedEventHandler kw;
+        private SaveTHDCompletedEventHandler kx;
+        private CKTHDCompletedEventHandler ky;
+        private GetGLJJRGLJGCompletedEventHandler kz;
+        private GetZJCXinfoCompletedEventHandler la;
+        private PsdChangeCompletedEventHandler lb;
+
         /// <summary>
         /// Each event's add and remove only combine into or take out of a private delegate field
         /// kept elsewhere in this partial class; that field is null until the first handler is

@@ -5,6 +5,36 @@ namespace 客户端主程序.ceshi2013.cysania.com {
     
 
     public partial class ws2013 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private GetTongJiCompletedEventHandler lc;
+        private SetTBDCompletedEventHandler ld;
+        private TBD_CXCompletedEventHandler le;
+        private YDD_CXCompletedEventHandler lf;
+        private YDD_XGCompletedEventHandler lg;
+        private TBD_XGCompletedEventHandler lh;
+        private SetYDDCompletedEventHandler li;
+        private SetYDDCGCompletedEventHandler lj;
+        private SetTBDCGCompletedEventHandler lk;
+        private SCFHDCompletedEventHandler ll;
+        private CKFHDCompletedEventHandler lm;
+        private AccountActivateCompletedEventHandler ln;
+        private LRFHXXCompletedEventHandler lo;
+        private LRFPXXCompletedEventHandler lp;
+        private InsertSelTQBuyQSCompletedEventHandler lq;
+        private serverWJNLYBZJJKCompletedEventHandler lr;
+        private ServerHTQMJKCompletedEventHandler lt;
+        private ServerMYJJRKSCompletedEventHandler lu;
+        private serverRunZDQSCompletedEventHandler lv;
+        private WTYCLCompletedEventHandler lw;
+        private GetNewUserStateCompletedEventHandler ly;
+        private GetSHWJinfoCompletedEventHandler lz;
+        private DelPictureCompletedEventHandler ma;
+        private HWqs_ycinfoCompletedEventHandler mb;
+        private DWControversialCompletedEventHandler mc;
+        private DWConfirmCompletedEventHandler md;
+        private GetYDDcaogaoinfoCompletedEventHandler me;
+        private TBD_GetCGinfoCompletedEventHandler mf;
+        private TBDYDDbzh_GetCGinfoCompletedEventHandler mg;
+
         /// <remarks/>
         public event GetTongJiCompletedEventHandler GetTongJiCompleted {
             // Custom accessors route subscriptions into the backing delegate lc instead of a

@@ -240,5 +240,90 @@ namespace 客户端主程序.ceshi2013.cysania.com
         public event UpdateJJRGRCompletedEventHandler UpdateJJRGRCompleted;
 
         public event UpdateMMJDWCompletedEventHandler UpdateMMJDWCompleted;
+
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.cysania.com/demotest", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet demotest(string str) {
+            object[] results = this.Invoke("demotest", new object[] {
+                        str});
+            return ((System.Data.DataSet)(results[0]));
+        }
+
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.cysania.com/LRFHXX", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet LRFHXX(System.Data.DataSet ds) {
+            object[] results = this.Invoke("LRFHXX", new object[] {
+                        ds});
+            return ((System.Data.DataSet)(results[0]));
+        }
+
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.cysania.com/SaveTHD", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet SaveTHD(System.Data.DataSet ds) {
+            object[] results = this.Invoke("SaveTHD", new object[] {
+                        ds});
+            return ((System.Data.DataSet)(results[0]));
+        }
+
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.cysania.com/CKTHD", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet CKTHD(string THDBH) {
+            object[] results = this.Invoke("CKTHD", new object[] {
+                        THDBH});
+            return ((System.Data.DataSet)(results[0]));
+        }
+
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.cysania.com/PsdChange", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet PsdChange(System.Data.DataTable dt) {
+            object[] results = this.Invoke("PsdChange", new object[] {
+                        dt});
+            return ((System.Data.DataSet)(results[0]));
+        }
+
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.cysania.com/AccountActivate", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet AccountActivate(System.Data.DataTable dt) {
+            object[] results = this.Invoke("AccountActivate", new object[] {
+                        dt});
+            return ((System.Data.DataSet)(results[0]));
+        }
+
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.cysania.com/Jhjx_db", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet Jhjx_db(System.Data.DataTable dt) {
+            object[] results = this.Invoke("Jhjx_db", new object[] {
+                        dt});
+            return ((System.Data.DataSet)(results[0]));
+        }
+
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.cysania.com/HWqs_ycinfo", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet HWqs_ycinfo(System.Data.DataTable dt) {
+            object[] results = this.Invoke("HWqs_ycinfo", new object[] {
+                        dt});
+            return ((System.Data.DataSet)(results[0]));
+        }
+
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.cysania.com/GetTongJi", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet GetTongJi(string dlyx, string type) {
+            object[] results = this.Invoke("GetTongJi", new object[] {
+                        dlyx,
+                        type});
+            return ((System.Data.DataSet)(results[0]));
+        }
+
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.cysania.com/GetZJCXinfo", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet GetZJCXinfo(string index, string type) {
+            object[] results = this.Invoke("GetZJCXinfo", new object[] {
+                        index,
+                        type});
+            return ((System.Data.DataSet)(results[0]));
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }

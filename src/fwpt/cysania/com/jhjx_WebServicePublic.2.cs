@@ -9,6 +9,36 @@ namespace 客户端主程序.fwpt.cysania.com {
     
     
     public partial class jhjx_WebServicePublic : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private DelPictureCompletedEventHandler nd;
+        private fp_addCompletedEventHandler ne;
+        private fp_editCompletedEventHandler nf;
+        private jjr_saveCompletedEventHandler ng;
+        private jjr_setCompletedEventHandler nh;
+        private skzh_setCompletedEventHandler ni;
+        private skzh_addCompletedEventHandler nj;
+        private skzh_editCompletedEventHandler nk;
+        private skzh_deleteCompletedEventHandler nl;
+        private Set_MrAddressCompletedEventHandler nm;
+        private Del_AddressCompletedEventHandler nn;
+        private Save_AddressCompletedEventHandler np;
+        private Get_EditAddressCompletedEventHandler nq;
+        private IsOnOpenTimeCompletedEventHandler nr;
+        private IsOnOpenDayCompletedEventHandler ns;
+        private jszhzxCompletedEventHandler nt;
+        private GetjjrStateCompletedEventHandler nu;
+        private Get_BasicInfoCompletedEventHandler nv;
+        private GetSelSHZTCompletedEventHandler nw;
+        private GetIsZTXYWCompletedEventHandler nx;
+        private GetZHDQKYYECompletedEventHandler ny;
+        private GetSatrtSPFLCompletedEventHandler nz;
+        private GetChildSPFLCompletedEventHandler oa;
+        private GetSPXXSortIDCompletedEventHandler ob;
+        private ReturnMMJBascDataCompletedEventHandler oc;
+        private VerifyBuyerDataPassCompletedEventHandler od;
+        private VerifyBuyerDataRejectCompletedEventHandler oe;
+        private VerifySellerDataPassCompletedEventHandler of;
+        private VerifySellerDataRejectCompletedEventHandler og;
+
 
         /// <summary>
         /// Each event forwards to a two-letter delegate field in another part of this partial

@@ -1,10 +1,25 @@
 namespace 客户端主程序.fwpt.cysania.com {
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="jhjx_WebServicePublicSoap", Namespace="http://www.cysania.com/")]
     public partial class jhjx_WebServicePublic : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private SendVerifyPassEmailPhoneCompletedEventHandler oh;
+        private SendVerifyRejectEmailPhoneCompletedEventHandler oi;
+        private GetSPFLCompletedEventHandler oj;
+        private FBTHXXSaveADDCompletedEventHandler ol;
+        private XDYDDSaveADDCompletedEventHandler om;
+        private serverZBJKCompletedEventHandler oo;
+        private DEltbxxCompletedEventHandler op;
+        private UpdateOrDeleteYDDCompletedEventHandler oq;
+        private PayLYHZJCompletedEventHandler os;
+        private GetTHinfoCompletedEventHandler ot;
+        private AddTHDCompletedEventHandler ou;
+        private UpdateFaHuoCompletedEventHandler ov;
+        private UpdateQianShouCompletedEventHandler ow;
+        private GetFeiBiaoSQLCompletedEventHandler ox;
+        private GetTrayMsgCompletedEventHandler oy;
+        private GetMyMoneyCompletedEventHandler oz;
+        private ZXSPeditCompletedEventHandler pa;
+        private GetSPFLerjiCompletedEventHandler pb;
+        private JJRsetCompletedEventHandler pc;
+
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.cysania.com/GetPagerDB", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -53,9 +68,9 @@ namespace 客户端主程序.fwpt.cysania.com {
         }
         
         private void OnGetPagerDBOperationCompleted(object arg) {
-            if ((this.mi != null)) {
+            if ((this.GetPagerDBCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mi(this, new GetPagerDBCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPagerDBCompleted(this, new GetPagerDBCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -80,9 +95,9 @@ namespace 客户端主程序.fwpt.cysania.com {
         }
         
         private void Ontest_strOperationCompleted(object arg) {
-            if ((this.mk != null)) {
+            if ((this.test_strCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mk(this, new test_strCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.test_strCompleted(this, new test_strCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -107,9 +122,9 @@ namespace 客户端主程序.fwpt.cysania.com {
         }
         
         private void Ontest_GetNextNumberZZOperationCompleted(object arg) {
-            if ((this.ml != null)) {
+            if ((this.test_GetNextNumberZZCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ml(this, new test_GetNextNumberZZCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.test_GetNextNumberZZCompleted(this, new test_GetNextNumberZZCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -136,9 +151,9 @@ namespace 客户端主程序.fwpt.cysania.com {
         }
         
         private void Ontest_dsOperationCompleted(object arg) {
-            if ((this.mm != null)) {
+            if ((this.test_dsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mm(this, new test_dsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.test_dsCompleted(this, new test_dsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -165,9 +180,9 @@ namespace 客户端主程序.fwpt.cysania.com {
         }
         
         private void OnRunSQLOperationCompleted(object arg) {
-            if ((this.mn != null)) {
+            if ((this.RunSQLCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mn(this, new RunSQLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RunSQLCompleted(this, new RunSQLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -194,9 +209,9 @@ namespace 客户端主程序.fwpt.cysania.com {
         }
         
         private void OnRunSQLOnlyOperationCompleted(object arg) {
-            if ((this.mo != null)) {
+            if ((this.RunSQLOnlyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mo(this, new RunSQLOnlyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RunSQLOnlyCompleted(this, new RunSQLOnlyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
