@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Installs what is missing, builds, and runs the tests.
+# Installs what is missing, builds, starts the platform server's stand-in, and runs the tests.
 set -euo pipefail
 cd "$(dirname "$0")"
 
@@ -12,4 +12,5 @@ if [ ${#need[@]} -gt 0 ]; then
 fi
 
 dotnet build tests/客户端主程序.Tests -p:UseSharedCompilation=false
+. stubs/start-platform.sh
 xvfb-run -a dotnet test tests/客户端主程序.Tests --no-build
