@@ -26,7 +26,7 @@ namespace 客户端主程序.DataControl
             if (N >= 0)
             {
                 int LocalRowIndex = dataGridViewMain.Rows.Count - 1;
-                for (int i = 0; i < dataGridViewMain.Rows.Count - 1; i++)//绘制 已有行
+                for (int i = 0; i < dataGridViewMain.Rows.Count; i++)//绘制 已有行
                 {
                     for (int j = 0; j < dataGridViewMain.ColumnCount - 1; j++)//循环绘制 各列
                     {
@@ -48,7 +48,7 @@ namespace 客户端主程序.DataControl
             if (N < 0)//删除行
             {
                 int LocalRowIndex = dataGridViewMain.Rows.Count - 1;
-                for (int i = 0; i < dstest.Tables[0].Rows.Count - 1; i++)//绘制 已有行
+                for (int i = 0; i < dstest.Tables[0].Rows.Count; i++)//绘制 已有行
                 {
                     for (int j = 0; j < dataGridViewMain.ColumnCount - 1; j++)//循环绘制 各列
                     {
@@ -56,7 +56,7 @@ namespace 客户端主程序.DataControl
                     }
                 }
                 for (int k = 0; k < -N; k++)
-                    dataGridViewMain.Rows.RemoveAt(LocalRowIndex - k - 1);
+                    dataGridViewMain.Rows.RemoveAt(LocalRowIndex - k);
             }
             // A sort is re-applied only if a column was sorted before. Otherwise rows stay in
             // table order.
