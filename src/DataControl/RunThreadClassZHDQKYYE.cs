@@ -17,7 +17,7 @@ namespace 客户端主程序.DataControl
             Thread.Sleep(500);
             WebServicesCenter wc = new WebServicesCenter();
             // If 登录邮箱 is missing or null, this line throws before any callback.
-            string AWTHeight = wc.GetIsZTXYW(InPutHT["登录邮箱"].ToString());
+            string AWTHeight = wc.GetZHDQKYYE(InPutHT["登录邮箱"].ToString());
             Hashtable ht = new Hashtable();
             // The balance is passed on as the service's raw string, without parsing.
             ht["账户当前可用余额"] = AWTHeight;

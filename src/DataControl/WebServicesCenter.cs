@@ -21,6 +21,6 @@ namespace 客户端主程序.DataControl
         public string UpdateOrDeleteYDD(DataSet ds) { return ws.UpdateOrDeleteYDD(ds); }
         public DataSet GetSPFL(string jszh) { return ws.GetSPFL(jszh); }
         public DataSet XDYDDSaveADD(DataSet ds) { return ws.XDYDDSaveADD(ds); }
-        public string GetIsZTXYW(string user_mail) { return ws.GetIsZTXYW(user_mail); }
+        public string GetZHDQKYYE(string user_mail) { return ws.GetZHDQKYYE(user_mail); }
     }
 }
