@@ -1,5 +1,10 @@
 namespace 客户端主程序.ceshi.cysania.com {
     public partial class jhjx_WebServicePublic : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/jjr_Resubmit", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string jjr_Resubmit(System.Data.DataSet ds) {
+            object[] results = this.Invoke("jjr_Resubmit", new object[] { ds });
+            return ((string)(results[0]));
+        }
         public void jjr_ResubmitAsync(System.Data.DataSet ds, object userState) {
             if ((this.jjr_ResubmitOperationCompleted == null)) {
                 // The callback delegate is created once and then reused for every later call, so
