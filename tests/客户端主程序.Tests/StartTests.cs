@@ -11,6 +11,7 @@ namespace 客户端主程序.Tests
         {
             string exe = Path.Combine(Path.GetDirectoryName(typeof(StartTests).Assembly.Location), "客户端主程序.exe");
             var info = new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false, RedirectStandardOutput = true, StandardOutputEncoding = System.Text.Encoding.UTF8 };
+            info.EnvironmentVariables["LANG"] = "C.UTF-8";
             using (Process start = Process.Start(info))
             {
                 string output = start.StandardOutput.ReadToEnd();
