@@ -28,7 +28,7 @@ namespace 客户端主程序.DataControl
                 int LocalRowIndex = dataGridViewMain.Rows.Count - 1;
                 for (int i = 0; i < dataGridViewMain.Rows.Count; i++)//绘制 已有行
                 {
-                    for (int j = 0; j < dataGridViewMain.ColumnCount - 1; j++)//循环绘制 各列
+                    for (int j = 0; j < dataGridViewMain.ColumnCount; j++)//循环绘制 各列
                     {
                         // Cells are filled from the first table by position as strings, so grid
                         // columns must follow the table's column order.
@@ -39,7 +39,7 @@ namespace 客户端主程序.DataControl
                 {
                     int lastrow = dataGridViewMain.Rows.Add();
 
-                    for (int j = 0; j < dataGridViewMain.ColumnCount - 1; j++)
+                    for (int j = 0; j < dataGridViewMain.ColumnCount; j++)
                     {
                         dataGridViewMain.Rows[lastrow].Cells[j].Value = dstest.Tables[0].Rows[LocalRowIndex + k + 1][j].ToString();
                     }
@@ -50,7 +50,7 @@ namespace 客户端主程序.DataControl
                 int LocalRowIndex = dataGridViewMain.Rows.Count - 1;
                 for (int i = 0; i < dstest.Tables[0].Rows.Count; i++)//绘制 已有行
                 {
-                    for (int j = 0; j < dataGridViewMain.ColumnCount - 1; j++)//循环绘制 各列
+                    for (int j = 0; j < dataGridViewMain.ColumnCount; j++)//循环绘制 各列
                     {
                         dataGridViewMain.Rows[i].Cells[j].Value = dstest.Tables[0].Rows[i][j].ToString();
                     }

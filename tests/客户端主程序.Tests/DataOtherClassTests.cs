@@ -9,14 +9,13 @@ namespace 客户端主程序.Tests
 {
     public class DataOtherClassTests
     {
-        // A shown form with a grid of the given data columns and a trailing non-data column.
+        // A shown form with a grid of the given columns, in the table's order.
         private static DataGridView ShownGrid(int dataColumns, int rows, int width = 400)
         {
             var form = new Form { Width = width, Height = 300 };
             var grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false };
             for (int j = 0; j < dataColumns; j++)
                 grid.Columns.Add("c" + j, "列" + j);
-            grid.Columns.Add(new DataGridViewButtonColumn { Name = "操作" });
             for (int i = 0; i < rows; i++)
                 grid.Rows.Add(Enumerable.Range(0, dataColumns).Select(j => (object)("旧" + i + "-" + j)).ToArray());
             form.Controls.Add(grid);
