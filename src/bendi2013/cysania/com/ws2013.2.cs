@@ -3,34 +3,34 @@ namespace 客户端主程序.bendi2013.cysania.com {
     using System.Web.Services;
     using System.Web.Services.Protocols;
     public partial class ws2013 : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private UpdateMMJGRCompletedEventHandler bd;
-        private JJRPassMMJCompletedEventHandler be;
-        private JJRRejectMMJCompletedEventHandler bf;
-        private GetMMJDataCompletedEventHandler bg;
-        private GetJJRDataCompletedEventHandler bh;
-        private GetJJRYHXXCompletedEventHandler bi;
-        private GetMMJJYZHDataCompletedEventHandler bj;
-        private GetJYZHSHDataCompletedEventHandler bk;
-        private GetJJRZGZSCompletedEventHandler bl;
-        private ZT_HF_XYHSHCompletedEventHandler bm;
-        private ZT_HF_XYHSHCSZTCompletedEventHandler bn;
-        private SetZTHFYHXYWCompletedEventHandler bo;
-        private GetSiftJJRDataCompletedEventHandler bp;
-        private GetSelectJudgeJJRDataCompletedEventHandler bq;
-        private Jhjx_dbCompletedEventHandler br;
-        private Jhjx_hwqsCompletedEventHandler bs;
-        private UserRegisterCompletedEventHandler bt;
-        private UserChangeRegisterCompletedEventHandler bu;
-        private reSendValNumCompletedEventHandler bv;
-        private AccountIDCompletedEventHandler bw;
-        private SendValNumberCompletedEventHandler bx;
-        private ChangePasswordCompletedEventHandler bz;
-        private GetTHDFPCompletedEventHandler ca;
-        private SaveTHDCompletedEventHandler cb;
-        private CKTHDCompletedEventHandler cc;
-        private GetGLJJRGLJGCompletedEventHandler cd;
-        private GetZJCXinfoCompletedEventHandler ce;
-        private PsdChangeCompletedEventHandler cf;
+        private UpdateMMJGRCompletedEventHandler UpdateMMJGRCompletedHandler;
+        private JJRPassMMJCompletedEventHandler JJRPassMMJCompletedHandler;
+        private JJRRejectMMJCompletedEventHandler JJRRejectMMJCompletedHandler;
+        private GetMMJDataCompletedEventHandler GetMMJDataCompletedHandler;
+        private GetJJRDataCompletedEventHandler GetJJRDataCompletedHandler;
+        private GetJJRYHXXCompletedEventHandler GetJJRYHXXCompletedHandler;
+        private GetMMJJYZHDataCompletedEventHandler GetMMJJYZHDataCompletedHandler;
+        private GetJYZHSHDataCompletedEventHandler GetJYZHSHDataCompletedHandler;
+        private GetJJRZGZSCompletedEventHandler GetJJRZGZSCompletedHandler;
+        private ZT_HF_XYHSHCompletedEventHandler ZT_HF_XYHSHCompletedHandler;
+        private ZT_HF_XYHSHCSZTCompletedEventHandler ZT_HF_XYHSHCSZTCompletedHandler;
+        private SetZTHFYHXYWCompletedEventHandler SetZTHFYHXYWCompletedHandler;
+        private GetSiftJJRDataCompletedEventHandler GetSiftJJRDataCompletedHandler;
+        private GetSelectJudgeJJRDataCompletedEventHandler GetSelectJudgeJJRDataCompletedHandler;
+        private Jhjx_dbCompletedEventHandler Jhjx_dbCompletedHandler;
+        private Jhjx_hwqsCompletedEventHandler Jhjx_hwqsCompletedHandler;
+        private UserRegisterCompletedEventHandler UserRegisterCompletedHandler;
+        private UserChangeRegisterCompletedEventHandler UserChangeRegisterCompletedHandler;
+        private reSendValNumCompletedEventHandler reSendValNumCompletedHandler;
+        private AccountIDCompletedEventHandler AccountIDCompletedHandler;
+        private SendValNumberCompletedEventHandler SendValNumberCompletedHandler;
+        private ChangePasswordCompletedEventHandler ChangePasswordCompletedHandler;
+        private GetTHDFPCompletedEventHandler GetTHDFPCompletedHandler;
+        private SaveTHDCompletedEventHandler SaveTHDCompletedHandler;
+        private CKTHDCompletedEventHandler CKTHDCompletedHandler;
+        private GetGLJJRGLJGCompletedEventHandler GetGLJJRGLJGCompletedHandler;
+        private GetZJCXinfoCompletedEventHandler GetZJCXinfoCompletedHandler;
+        private PsdChangeCompletedEventHandler PsdChangeCompletedHandler;
 
         /// <summary>
         /// Each event stores its handlers in its own delegate field, so subscribing to one
@@ -40,63 +40,63 @@ namespace 客户端主程序.bendi2013.cysania.com {
         public event UpdateMMJGRCompletedEventHandler UpdateMMJGRCompleted {
             // Combining onto a null field is valid and yields just the new handler. Adding the
             // same handler twice means it runs twice per completion.
-            add { bd += value; }
+            add { UpdateMMJGRCompletedHandler += value; }
             // Removing a handler that was never added leaves the field unchanged. Removing the
             // last handler sets the field back to null, so any code that raises the event must
             // check for null first.
-            remove { bd -= value; }
+            remove { UpdateMMJGRCompletedHandler -= value; }
         }
         public event JJRPassMMJCompletedEventHandler JJRPassMMJCompleted {
-            add { be += value; }
-            remove { be -= value; }
+            add { JJRPassMMJCompletedHandler += value; }
+            remove { JJRPassMMJCompletedHandler -= value; }
         }
         public event JJRRejectMMJCompletedEventHandler JJRRejectMMJCompleted {
-            add { bf += value; }
-            remove { bf -= value; }
+            add { JJRRejectMMJCompletedHandler += value; }
+            remove { JJRRejectMMJCompletedHandler -= value; }
         }
         public event GetMMJDataCompletedEventHandler GetMMJDataCompleted {
-            add { bg += value; }
-            remove { bg -= value; }
+            add { GetMMJDataCompletedHandler += value; }
+            remove { GetMMJDataCompletedHandler -= value; }
         }
         public event GetJJRDataCompletedEventHandler GetJJRDataCompleted {
-            add { bh += value; }
-            remove { bh -= value; }
+            add { GetJJRDataCompletedHandler += value; }
+            remove { GetJJRDataCompletedHandler -= value; }
         }
         public event GetJJRYHXXCompletedEventHandler GetJJRYHXXCompleted {
-            add { bi += value; }
-            remove { bi -= value; }
+            add { GetJJRYHXXCompletedHandler += value; }
+            remove { GetJJRYHXXCompletedHandler -= value; }
         }
         public event GetMMJJYZHDataCompletedEventHandler GetMMJJYZHDataCompleted {
-            add { bj += value; }
-            remove { bj -= value; }
+            add { GetMMJJYZHDataCompletedHandler += value; }
+            remove { GetMMJJYZHDataCompletedHandler -= value; }
         }
         public event GetJYZHSHDataCompletedEventHandler GetJYZHSHDataCompleted {
-            add { bk += value; }
-            remove { bk -= value; }
+            add { GetJYZHSHDataCompletedHandler += value; }
+            remove { GetJYZHSHDataCompletedHandler -= value; }
         }
         public event GetJJRZGZSCompletedEventHandler GetJJRZGZSCompleted {
-            add { bl += value; }
-            remove { bl -= value; }
+            add { GetJJRZGZSCompletedHandler += value; }
+            remove { GetJJRZGZSCompletedHandler -= value; }
         }
         public event ZT_HF_XYHSHCompletedEventHandler ZT_HF_XYHSHCompleted {
-            add { bm += value; }
-            remove { bm -= value; }
+            add { ZT_HF_XYHSHCompletedHandler += value; }
+            remove { ZT_HF_XYHSHCompletedHandler -= value; }
         }
         public event ZT_HF_XYHSHCSZTCompletedEventHandler ZT_HF_XYHSHCSZTCompleted {
-            add { bn += value; }
-            remove { bn -= value; }
+            add { ZT_HF_XYHSHCSZTCompletedHandler += value; }
+            remove { ZT_HF_XYHSHCSZTCompletedHandler -= value; }
         }
         public event SetZTHFYHXYWCompletedEventHandler SetZTHFYHXYWCompleted {
-            add { bo += value; }
-            remove { bo -= value; }
+            add { SetZTHFYHXYWCompletedHandler += value; }
+            remove { SetZTHFYHXYWCompletedHandler -= value; }
         }
         public event GetSiftJJRDataCompletedEventHandler GetSiftJJRDataCompleted {
-            add { bp += value; }
-            remove { bp -= value; }
+            add { GetSiftJJRDataCompletedHandler += value; }
+            remove { GetSiftJJRDataCompletedHandler -= value; }
         }
         public event GetSelectJudgeJJRDataCompletedEventHandler GetSelectJudgeJJRDataCompleted {
-            add { bq += value; }
-            remove { bq -= value; }
+            add { GetSelectJudgeJJRDataCompletedHandler += value; }
+            remove { GetSelectJudgeJJRDataCompletedHandler -= value; }
         }
         /// <summary>
         /// These add and remove accessors write the field with no lock. Subscribe and unsubscribe
@@ -104,68 +104,68 @@ namespace 客户端主程序.bendi2013.cysania.com {
         /// a handler.
         /// </summary>
         public event Jhjx_dbCompletedEventHandler Jhjx_dbCompleted {
-            add { br += value; }
-            remove { br -= value; }
+            add { Jhjx_dbCompletedHandler += value; }
+            remove { Jhjx_dbCompletedHandler -= value; }
         }
         public event Jhjx_hwqsCompletedEventHandler Jhjx_hwqsCompleted {
-            add { bs += value; }
-            remove { bs -= value; }
+            add { Jhjx_hwqsCompletedHandler += value; }
+            remove { Jhjx_hwqsCompletedHandler -= value; }
         }
         public event UserRegisterCompletedEventHandler UserRegisterCompleted {
-            add { bt += value; }
-            remove { bt -= value; }
+            add { UserRegisterCompletedHandler += value; }
+            remove { UserRegisterCompletedHandler -= value; }
         }
         public event UserChangeRegisterCompletedEventHandler UserChangeRegisterCompleted {
-            add { bu += value; }
-            remove { bu -= value; }
+            add { UserChangeRegisterCompletedHandler += value; }
+            remove { UserChangeRegisterCompletedHandler -= value; }
         }
         public event reSendValNumCompletedEventHandler reSendValNumCompleted {
-            add { bv += value; }
-            remove { bv -= value; }
+            add { reSendValNumCompletedHandler += value; }
+            remove { reSendValNumCompletedHandler -= value; }
         }
         public event AccountIDCompletedEventHandler AccountIDCompleted {
-            add { bw += value; }
-            remove { bw -= value; }
+            add { AccountIDCompletedHandler += value; }
+            remove { AccountIDCompletedHandler -= value; }
         }
         public event SendValNumberCompletedEventHandler SendValNumberCompleted {
-            add { bx += value; }
-            remove { bx -= value; }
+            add { SendValNumberCompletedHandler += value; }
+            remove { SendValNumberCompletedHandler -= value; }
         }
         /// <summary>
-        /// This event uses field bz, not by. Keep each event paired with its own field when adding
+        /// This event uses the field ChangePasswordCompletedHandler. Keep each event paired with its own field when adding
         /// or renaming events, or two events would share a handler list.
         /// </summary>
         public event ChangePasswordCompletedEventHandler ChangePasswordCompleted {
-            add { bz += value; }
-            remove { bz -= value; }
+            add { ChangePasswordCompletedHandler += value; }
+            remove { ChangePasswordCompletedHandler -= value; }
         }
         public event GetTHDFPCompletedEventHandler GetTHDFPCompleted {
-            add { ca += value; }
-            remove { ca -= value; }
+            add { GetTHDFPCompletedHandler += value; }
+            remove { GetTHDFPCompletedHandler -= value; }
         }
         public event SaveTHDCompletedEventHandler SaveTHDCompleted {
-            add { cb += value; }
-            remove { cb -= value; }
+            add { SaveTHDCompletedHandler += value; }
+            remove { SaveTHDCompletedHandler -= value; }
         }
         public event CKTHDCompletedEventHandler CKTHDCompleted {
-            add { cc += value; }
-            remove { cc -= value; }
+            add { CKTHDCompletedHandler += value; }
+            remove { CKTHDCompletedHandler -= value; }
         }
         public event GetGLJJRGLJGCompletedEventHandler GetGLJJRGLJGCompleted {
-            add { cd += value; }
-            remove { cd -= value; }
+            add { GetGLJJRGLJGCompletedHandler += value; }
+            remove { GetGLJJRGLJGCompletedHandler -= value; }
         }
         public event GetZJCXinfoCompletedEventHandler GetZJCXinfoCompleted {
-            add { ce += value; }
-            remove { ce -= value; }
+            add { GetZJCXinfoCompletedHandler += value; }
+            remove { GetZJCXinfoCompletedHandler -= value; }
         }
         /// <summary>
         /// This event is separate from ChangePasswordCompleted. A handler attached to one is not
         /// called when the other call finishes.
         /// </summary>
         public event PsdChangeCompletedEventHandler PsdChangeCompleted {
-            add { cf += value; }
-            remove { cf -= value; }
+            add { PsdChangeCompletedHandler += value; }
+            remove { PsdChangeCompletedHandler -= value; }
         }
     }
 }

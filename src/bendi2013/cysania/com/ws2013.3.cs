@@ -6,55 +6,55 @@ namespace 客户端主程序.bendi2013.cysania.com {
     
     
     public partial class ws2013 : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private GetTongJiCompletedEventHandler cg;
-        private SetTBDCompletedEventHandler ch;
-        private TBD_CXCompletedEventHandler ci;
-        private YDD_CXCompletedEventHandler cj;
-        private YDD_XGCompletedEventHandler ck;
-        private TBD_XGCompletedEventHandler cl;
-        private SetYDDCompletedEventHandler cm;
-        private SetYDDCGCompletedEventHandler cn;
-        private SetTBDCGCompletedEventHandler co;
-        private SCFHDCompletedEventHandler cp;
-        private CKFHDCompletedEventHandler cq;
-        private AccountActivateCompletedEventHandler cr;
-        private LRFHXXCompletedEventHandler ct;
-        private LRFPXXCompletedEventHandler cu;
-        private InsertSelTQBuyQSCompletedEventHandler cv;
-        private serverWJNLYBZJJKCompletedEventHandler cw;
-        private ServerHTQMJKCompletedEventHandler cx;
-        private ServerMYJJRKSCompletedEventHandler cy;
-        private serverRunZDQSCompletedEventHandler da;
-        private WTYCLCompletedEventHandler db;
-        private GetNewUserStateCompletedEventHandler dc;
-        private GetSHWJinfoCompletedEventHandler dd;
-        private DelPictureCompletedEventHandler de;
-        private HWqs_ycinfoCompletedEventHandler df;
-        private DWControversialCompletedEventHandler dh;
-        private DWConfirmCompletedEventHandler di;
-        private GetYDDcaogaoinfoCompletedEventHandler dj;
-        private TBD_GetCGinfoCompletedEventHandler dk;
-        private TBDYDDbzh_GetCGinfoCompletedEventHandler dl;
+        private GetTongJiCompletedEventHandler GetTongJiCompletedHandler;
+        private SetTBDCompletedEventHandler SetTBDCompletedHandler;
+        private TBD_CXCompletedEventHandler TBD_CXCompletedHandler;
+        private YDD_CXCompletedEventHandler YDD_CXCompletedHandler;
+        private YDD_XGCompletedEventHandler YDD_XGCompletedHandler;
+        private TBD_XGCompletedEventHandler TBD_XGCompletedHandler;
+        private SetYDDCompletedEventHandler SetYDDCompletedHandler;
+        private SetYDDCGCompletedEventHandler SetYDDCGCompletedHandler;
+        private SetTBDCGCompletedEventHandler SetTBDCGCompletedHandler;
+        private SCFHDCompletedEventHandler SCFHDCompletedHandler;
+        private CKFHDCompletedEventHandler CKFHDCompletedHandler;
+        private AccountActivateCompletedEventHandler AccountActivateCompletedHandler;
+        private LRFHXXCompletedEventHandler LRFHXXCompletedHandler;
+        private LRFPXXCompletedEventHandler LRFPXXCompletedHandler;
+        private InsertSelTQBuyQSCompletedEventHandler InsertSelTQBuyQSCompletedHandler;
+        private serverWJNLYBZJJKCompletedEventHandler serverWJNLYBZJJKCompletedHandler;
+        private ServerHTQMJKCompletedEventHandler ServerHTQMJKCompletedHandler;
+        private ServerMYJJRKSCompletedEventHandler ServerMYJJRKSCompletedHandler;
+        private serverRunZDQSCompletedEventHandler serverRunZDQSCompletedHandler;
+        private WTYCLCompletedEventHandler WTYCLCompletedHandler;
+        private GetNewUserStateCompletedEventHandler GetNewUserStateCompletedHandler;
+        private GetSHWJinfoCompletedEventHandler GetSHWJinfoCompletedHandler;
+        private DelPictureCompletedEventHandler DelPictureCompletedHandler;
+        private HWqs_ycinfoCompletedEventHandler HWqs_ycinfoCompletedHandler;
+        private DWControversialCompletedEventHandler DWControversialCompletedHandler;
+        private DWConfirmCompletedEventHandler DWConfirmCompletedHandler;
+        private GetYDDcaogaoinfoCompletedEventHandler GetYDDcaogaoinfoCompletedHandler;
+        private TBD_GetCGinfoCompletedEventHandler TBD_GetCGinfoCompletedHandler;
+        private TBDYDDbzh_GetCGinfoCompletedEventHandler TBDYDDbzh_GetCGinfoCompletedHandler;
 
 
         public event GetTongJiCompletedEventHandler GetTongJiCompleted {
             add {
-                GetTongJiCompletedEventHandler current = cg;
+                GetTongJiCompletedEventHandler current = GetTongJiCompletedHandler;
                 GetTongJiCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetTongJiCompletedEventHandler updated = (GetTongJiCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref cg, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetTongJiCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
             remove {
-                GetTongJiCompletedEventHandler current = cg;
+                GetTongJiCompletedEventHandler current = GetTongJiCompletedHandler;
                 GetTongJiCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetTongJiCompletedEventHandler updated = (GetTongJiCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref cg, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetTongJiCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
@@ -62,22 +62,22 @@ namespace 客户端主程序.bendi2013.cysania.com {
 
         public event SetTBDCompletedEventHandler SetTBDCompleted {
             add {
-                SetTBDCompletedEventHandler current = ch;
+                SetTBDCompletedEventHandler current = SetTBDCompletedHandler;
                 SetTBDCompletedEventHandler previous;
                 do {
                     previous = current;
                     SetTBDCompletedEventHandler updated = (SetTBDCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ch, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref SetTBDCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
             remove {
-                SetTBDCompletedEventHandler current = ch;
+                SetTBDCompletedEventHandler current = SetTBDCompletedHandler;
                 SetTBDCompletedEventHandler previous;
                 do {
                     previous = current;
                     SetTBDCompletedEventHandler updated = (SetTBDCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ch, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref SetTBDCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
@@ -85,22 +85,22 @@ namespace 客户端主程序.bendi2013.cysania.com {
 
         public event TBD_CXCompletedEventHandler TBD_CXCompleted {
             add {
-                TBD_CXCompletedEventHandler current = ci;
+                TBD_CXCompletedEventHandler current = TBD_CXCompletedHandler;
                 TBD_CXCompletedEventHandler previous;
                 do {
                     previous = current;
                     TBD_CXCompletedEventHandler updated = (TBD_CXCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ci, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref TBD_CXCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
             remove {
-                TBD_CXCompletedEventHandler current = ci;
+                TBD_CXCompletedEventHandler current = TBD_CXCompletedHandler;
                 TBD_CXCompletedEventHandler previous;
                 do {
                     previous = current;
                     TBD_CXCompletedEventHandler updated = (TBD_CXCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ci, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref TBD_CXCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
@@ -108,22 +108,22 @@ namespace 客户端主程序.bendi2013.cysania.com {
 
         public event YDD_CXCompletedEventHandler YDD_CXCompleted {
             add {
-                YDD_CXCompletedEventHandler current = cj;
+                YDD_CXCompletedEventHandler current = YDD_CXCompletedHandler;
                 YDD_CXCompletedEventHandler previous;
                 do {
                     previous = current;
                     YDD_CXCompletedEventHandler updated = (YDD_CXCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref cj, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref YDD_CXCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
             remove {
-                YDD_CXCompletedEventHandler current = cj;
+                YDD_CXCompletedEventHandler current = YDD_CXCompletedHandler;
                 YDD_CXCompletedEventHandler previous;
                 do {
                     previous = current;
                     YDD_CXCompletedEventHandler updated = (YDD_CXCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref cj, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref YDD_CXCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
@@ -131,22 +131,22 @@ namespace 客户端主程序.bendi2013.cysania.com {
 
         public event YDD_XGCompletedEventHandler YDD_XGCompleted {
             add {
-                YDD_XGCompletedEventHandler current = ck;
+                YDD_XGCompletedEventHandler current = YDD_XGCompletedHandler;
                 YDD_XGCompletedEventHandler previous;
                 do {
                     previous = current;
                     YDD_XGCompletedEventHandler updated = (YDD_XGCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ck, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref YDD_XGCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
             remove {
-                YDD_XGCompletedEventHandler current = ck;
+                YDD_XGCompletedEventHandler current = YDD_XGCompletedHandler;
                 YDD_XGCompletedEventHandler previous;
                 do {
                     previous = current;
                     YDD_XGCompletedEventHandler updated = (YDD_XGCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ck, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref YDD_XGCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
@@ -154,22 +154,22 @@ namespace 客户端主程序.bendi2013.cysania.com {
 
         public event TBD_XGCompletedEventHandler TBD_XGCompleted {
             add {
-                TBD_XGCompletedEventHandler current = cl;
+                TBD_XGCompletedEventHandler current = TBD_XGCompletedHandler;
                 TBD_XGCompletedEventHandler previous;
                 do {
                     previous = current;
                     TBD_XGCompletedEventHandler updated = (TBD_XGCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref cl, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref TBD_XGCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
             remove {
-                TBD_XGCompletedEventHandler current = cl;
+                TBD_XGCompletedEventHandler current = TBD_XGCompletedHandler;
                 TBD_XGCompletedEventHandler previous;
                 do {
                     previous = current;
                     TBD_XGCompletedEventHandler updated = (TBD_XGCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref cl, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref TBD_XGCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
@@ -177,22 +177,22 @@ namespace 客户端主程序.bendi2013.cysania.com {
 
         public event SetYDDCompletedEventHandler SetYDDCompleted {
             add {
-                SetYDDCompletedEventHandler current = cm;
+                SetYDDCompletedEventHandler current = SetYDDCompletedHandler;
                 SetYDDCompletedEventHandler previous;
                 do {
                     previous = current;
                     SetYDDCompletedEventHandler updated = (SetYDDCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref cm, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref SetYDDCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
             remove {
-                SetYDDCompletedEventHandler current = cm;
+                SetYDDCompletedEventHandler current = SetYDDCompletedHandler;
                 SetYDDCompletedEventHandler previous;
                 do {
                     previous = current;
                     SetYDDCompletedEventHandler updated = (SetYDDCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref cm, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref SetYDDCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
@@ -200,22 +200,22 @@ namespace 客户端主程序.bendi2013.cysania.com {
 
         public event SetYDDCGCompletedEventHandler SetYDDCGCompleted {
             add {
-                SetYDDCGCompletedEventHandler current = cn;
+                SetYDDCGCompletedEventHandler current = SetYDDCGCompletedHandler;
                 SetYDDCGCompletedEventHandler previous;
                 do {
                     previous = current;
                     SetYDDCGCompletedEventHandler updated = (SetYDDCGCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref cn, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref SetYDDCGCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
             remove {
-                SetYDDCGCompletedEventHandler current = cn;
+                SetYDDCGCompletedEventHandler current = SetYDDCGCompletedHandler;
                 SetYDDCGCompletedEventHandler previous;
                 do {
                     previous = current;
                     SetYDDCGCompletedEventHandler updated = (SetYDDCGCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref cn, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref SetYDDCGCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
@@ -223,22 +223,22 @@ namespace 客户端主程序.bendi2013.cysania.com {
 
         public event SetTBDCGCompletedEventHandler SetTBDCGCompleted {
             add {
-                SetTBDCGCompletedEventHandler current = co;
+                SetTBDCGCompletedEventHandler current = SetTBDCGCompletedHandler;
                 SetTBDCGCompletedEventHandler previous;
                 do {
                     previous = current;
                     SetTBDCGCompletedEventHandler updated = (SetTBDCGCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref co, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref SetTBDCGCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
             remove {
-                SetTBDCGCompletedEventHandler current = co;
+                SetTBDCGCompletedEventHandler current = SetTBDCGCompletedHandler;
                 SetTBDCGCompletedEventHandler previous;
                 do {
                     previous = current;
                     SetTBDCGCompletedEventHandler updated = (SetTBDCGCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref co, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref SetTBDCGCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
@@ -246,22 +246,22 @@ namespace 客户端主程序.bendi2013.cysania.com {
 
         public event SCFHDCompletedEventHandler SCFHDCompleted {
             add {
-                SCFHDCompletedEventHandler current = cp;
+                SCFHDCompletedEventHandler current = SCFHDCompletedHandler;
                 SCFHDCompletedEventHandler previous;
                 do {
                     previous = current;
                     SCFHDCompletedEventHandler updated = (SCFHDCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref cp, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref SCFHDCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
             remove {
-                SCFHDCompletedEventHandler current = cp;
+                SCFHDCompletedEventHandler current = SCFHDCompletedHandler;
                 SCFHDCompletedEventHandler previous;
                 do {
                     previous = current;
                     SCFHDCompletedEventHandler updated = (SCFHDCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref cp, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref SCFHDCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
@@ -269,22 +269,22 @@ namespace 客户端主程序.bendi2013.cysania.com {
 
         public event CKFHDCompletedEventHandler CKFHDCompleted {
             add {
-                CKFHDCompletedEventHandler current = cq;
+                CKFHDCompletedEventHandler current = CKFHDCompletedHandler;
                 CKFHDCompletedEventHandler previous;
                 do {
                     previous = current;
                     CKFHDCompletedEventHandler updated = (CKFHDCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref cq, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref CKFHDCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
             remove {
-                CKFHDCompletedEventHandler current = cq;
+                CKFHDCompletedEventHandler current = CKFHDCompletedHandler;
                 CKFHDCompletedEventHandler previous;
                 do {
                     previous = current;
                     CKFHDCompletedEventHandler updated = (CKFHDCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref cq, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref CKFHDCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
@@ -292,22 +292,22 @@ namespace 客户端主程序.bendi2013.cysania.com {
 
         public event AccountActivateCompletedEventHandler AccountActivateCompleted {
             add {
-                AccountActivateCompletedEventHandler current = cr;
+                AccountActivateCompletedEventHandler current = AccountActivateCompletedHandler;
                 AccountActivateCompletedEventHandler previous;
                 do {
                     previous = current;
                     AccountActivateCompletedEventHandler updated = (AccountActivateCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref cr, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref AccountActivateCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
             remove {
-                AccountActivateCompletedEventHandler current = cr;
+                AccountActivateCompletedEventHandler current = AccountActivateCompletedHandler;
                 AccountActivateCompletedEventHandler previous;
                 do {
                     previous = current;
                     AccountActivateCompletedEventHandler updated = (AccountActivateCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref cr, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref AccountActivateCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
@@ -315,22 +315,22 @@ namespace 客户端主程序.bendi2013.cysania.com {
 
         public event LRFHXXCompletedEventHandler LRFHXXCompleted {
             add {
-                LRFHXXCompletedEventHandler current = ct;
+                LRFHXXCompletedEventHandler current = LRFHXXCompletedHandler;
                 LRFHXXCompletedEventHandler previous;
                 do {
                     previous = current;
                     LRFHXXCompletedEventHandler updated = (LRFHXXCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ct, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref LRFHXXCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
             remove {
-                LRFHXXCompletedEventHandler current = ct;
+                LRFHXXCompletedEventHandler current = LRFHXXCompletedHandler;
                 LRFHXXCompletedEventHandler previous;
                 do {
                     previous = current;
                     LRFHXXCompletedEventHandler updated = (LRFHXXCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ct, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref LRFHXXCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
@@ -338,22 +338,22 @@ namespace 客户端主程序.bendi2013.cysania.com {
 
         public event LRFPXXCompletedEventHandler LRFPXXCompleted {
             add {
-                LRFPXXCompletedEventHandler current = cu;
+                LRFPXXCompletedEventHandler current = LRFPXXCompletedHandler;
                 LRFPXXCompletedEventHandler previous;
                 do {
                     previous = current;
                     LRFPXXCompletedEventHandler updated = (LRFPXXCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref cu, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref LRFPXXCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
             remove {
-                LRFPXXCompletedEventHandler current = cu;
+                LRFPXXCompletedEventHandler current = LRFPXXCompletedHandler;
                 LRFPXXCompletedEventHandler previous;
                 do {
                     previous = current;
                     LRFPXXCompletedEventHandler updated = (LRFPXXCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref cu, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref LRFPXXCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
@@ -361,22 +361,22 @@ namespace 客户端主程序.bendi2013.cysania.com {
 
         public event InsertSelTQBuyQSCompletedEventHandler InsertSelTQBuyQSCompleted {
             add {
-                InsertSelTQBuyQSCompletedEventHandler current = cv;
+                InsertSelTQBuyQSCompletedEventHandler current = InsertSelTQBuyQSCompletedHandler;
                 InsertSelTQBuyQSCompletedEventHandler previous;
                 do {
                     previous = current;
                     InsertSelTQBuyQSCompletedEventHandler updated = (InsertSelTQBuyQSCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref cv, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref InsertSelTQBuyQSCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
             remove {
-                InsertSelTQBuyQSCompletedEventHandler current = cv;
+                InsertSelTQBuyQSCompletedEventHandler current = InsertSelTQBuyQSCompletedHandler;
                 InsertSelTQBuyQSCompletedEventHandler previous;
                 do {
                     previous = current;
                     InsertSelTQBuyQSCompletedEventHandler updated = (InsertSelTQBuyQSCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref cv, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref InsertSelTQBuyQSCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
@@ -384,22 +384,22 @@ namespace 客户端主程序.bendi2013.cysania.com {
 
         public event serverWJNLYBZJJKCompletedEventHandler serverWJNLYBZJJKCompleted {
             add {
-                serverWJNLYBZJJKCompletedEventHandler current = cw;
+                serverWJNLYBZJJKCompletedEventHandler current = serverWJNLYBZJJKCompletedHandler;
                 serverWJNLYBZJJKCompletedEventHandler previous;
                 do {
                     previous = current;
                     serverWJNLYBZJJKCompletedEventHandler updated = (serverWJNLYBZJJKCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref cw, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref serverWJNLYBZJJKCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
             remove {
-                serverWJNLYBZJJKCompletedEventHandler current = cw;
+                serverWJNLYBZJJKCompletedEventHandler current = serverWJNLYBZJJKCompletedHandler;
                 serverWJNLYBZJJKCompletedEventHandler previous;
                 do {
                     previous = current;
                     serverWJNLYBZJJKCompletedEventHandler updated = (serverWJNLYBZJJKCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref cw, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref serverWJNLYBZJJKCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
@@ -407,22 +407,22 @@ namespace 客户端主程序.bendi2013.cysania.com {
 
         public event ServerHTQMJKCompletedEventHandler ServerHTQMJKCompleted {
             add {
-                ServerHTQMJKCompletedEventHandler current = cx;
+                ServerHTQMJKCompletedEventHandler current = ServerHTQMJKCompletedHandler;
                 ServerHTQMJKCompletedEventHandler previous;
                 do {
                     previous = current;
                     ServerHTQMJKCompletedEventHandler updated = (ServerHTQMJKCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref cx, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref ServerHTQMJKCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
             remove {
-                ServerHTQMJKCompletedEventHandler current = cx;
+                ServerHTQMJKCompletedEventHandler current = ServerHTQMJKCompletedHandler;
                 ServerHTQMJKCompletedEventHandler previous;
                 do {
                     previous = current;
                     ServerHTQMJKCompletedEventHandler updated = (ServerHTQMJKCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref cx, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref ServerHTQMJKCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
@@ -430,22 +430,22 @@ namespace 客户端主程序.bendi2013.cysania.com {
 
         public event ServerMYJJRKSCompletedEventHandler ServerMYJJRKSCompleted {
             add {
-                ServerMYJJRKSCompletedEventHandler current = cy;
+                ServerMYJJRKSCompletedEventHandler current = ServerMYJJRKSCompletedHandler;
                 ServerMYJJRKSCompletedEventHandler previous;
                 do {
                     previous = current;
                     ServerMYJJRKSCompletedEventHandler updated = (ServerMYJJRKSCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref cy, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref ServerMYJJRKSCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
             remove {
-                ServerMYJJRKSCompletedEventHandler current = cy;
+                ServerMYJJRKSCompletedEventHandler current = ServerMYJJRKSCompletedHandler;
                 ServerMYJJRKSCompletedEventHandler previous;
                 do {
                     previous = current;
                     ServerMYJJRKSCompletedEventHandler updated = (ServerMYJJRKSCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref cy, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref ServerMYJJRKSCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
@@ -453,22 +453,22 @@ namespace 客户端主程序.bendi2013.cysania.com {
 
         public event serverRunZDQSCompletedEventHandler serverRunZDQSCompleted {
             add {
-                serverRunZDQSCompletedEventHandler current = da;
+                serverRunZDQSCompletedEventHandler current = serverRunZDQSCompletedHandler;
                 serverRunZDQSCompletedEventHandler previous;
                 do {
                     previous = current;
                     serverRunZDQSCompletedEventHandler updated = (serverRunZDQSCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref da, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref serverRunZDQSCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
             remove {
-                serverRunZDQSCompletedEventHandler current = da;
+                serverRunZDQSCompletedEventHandler current = serverRunZDQSCompletedHandler;
                 serverRunZDQSCompletedEventHandler previous;
                 do {
                     previous = current;
                     serverRunZDQSCompletedEventHandler updated = (serverRunZDQSCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref da, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref serverRunZDQSCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
@@ -476,22 +476,22 @@ namespace 客户端主程序.bendi2013.cysania.com {
 
         public event WTYCLCompletedEventHandler WTYCLCompleted {
             add {
-                WTYCLCompletedEventHandler current = db;
+                WTYCLCompletedEventHandler current = WTYCLCompletedHandler;
                 WTYCLCompletedEventHandler previous;
                 do {
                     previous = current;
                     WTYCLCompletedEventHandler updated = (WTYCLCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref db, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref WTYCLCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
             remove {
-                WTYCLCompletedEventHandler current = db;
+                WTYCLCompletedEventHandler current = WTYCLCompletedHandler;
                 WTYCLCompletedEventHandler previous;
                 do {
                     previous = current;
                     WTYCLCompletedEventHandler updated = (WTYCLCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref db, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref WTYCLCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
@@ -499,22 +499,22 @@ namespace 客户端主程序.bendi2013.cysania.com {
 
         public event GetNewUserStateCompletedEventHandler GetNewUserStateCompleted {
             add {
-                GetNewUserStateCompletedEventHandler current = dc;
+                GetNewUserStateCompletedEventHandler current = GetNewUserStateCompletedHandler;
                 GetNewUserStateCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetNewUserStateCompletedEventHandler updated = (GetNewUserStateCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref dc, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetNewUserStateCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
             remove {
-                GetNewUserStateCompletedEventHandler current = dc;
+                GetNewUserStateCompletedEventHandler current = GetNewUserStateCompletedHandler;
                 GetNewUserStateCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetNewUserStateCompletedEventHandler updated = (GetNewUserStateCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref dc, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetNewUserStateCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
@@ -522,22 +522,22 @@ namespace 客户端主程序.bendi2013.cysania.com {
 
         public event GetSHWJinfoCompletedEventHandler GetSHWJinfoCompleted {
             add {
-                GetSHWJinfoCompletedEventHandler current = dd;
+                GetSHWJinfoCompletedEventHandler current = GetSHWJinfoCompletedHandler;
                 GetSHWJinfoCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetSHWJinfoCompletedEventHandler updated = (GetSHWJinfoCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref dd, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetSHWJinfoCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
             remove {
-                GetSHWJinfoCompletedEventHandler current = dd;
+                GetSHWJinfoCompletedEventHandler current = GetSHWJinfoCompletedHandler;
                 GetSHWJinfoCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetSHWJinfoCompletedEventHandler updated = (GetSHWJinfoCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref dd, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetSHWJinfoCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
@@ -545,22 +545,22 @@ namespace 客户端主程序.bendi2013.cysania.com {
 
         public event DelPictureCompletedEventHandler DelPictureCompleted {
             add {
-                DelPictureCompletedEventHandler current = de;
+                DelPictureCompletedEventHandler current = DelPictureCompletedHandler;
                 DelPictureCompletedEventHandler previous;
                 do {
                     previous = current;
                     DelPictureCompletedEventHandler updated = (DelPictureCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref de, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref DelPictureCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
             remove {
-                DelPictureCompletedEventHandler current = de;
+                DelPictureCompletedEventHandler current = DelPictureCompletedHandler;
                 DelPictureCompletedEventHandler previous;
                 do {
                     previous = current;
                     DelPictureCompletedEventHandler updated = (DelPictureCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref de, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref DelPictureCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
@@ -568,22 +568,22 @@ namespace 客户端主程序.bendi2013.cysania.com {
 
         public event HWqs_ycinfoCompletedEventHandler HWqs_ycinfoCompleted {
             add {
-                HWqs_ycinfoCompletedEventHandler current = df;
+                HWqs_ycinfoCompletedEventHandler current = HWqs_ycinfoCompletedHandler;
                 HWqs_ycinfoCompletedEventHandler previous;
                 do {
                     previous = current;
                     HWqs_ycinfoCompletedEventHandler updated = (HWqs_ycinfoCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref df, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref HWqs_ycinfoCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
             remove {
-                HWqs_ycinfoCompletedEventHandler current = df;
+                HWqs_ycinfoCompletedEventHandler current = HWqs_ycinfoCompletedHandler;
                 HWqs_ycinfoCompletedEventHandler previous;
                 do {
                     previous = current;
                     HWqs_ycinfoCompletedEventHandler updated = (HWqs_ycinfoCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref df, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref HWqs_ycinfoCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
@@ -591,22 +591,22 @@ namespace 客户端主程序.bendi2013.cysania.com {
 
         public event DWControversialCompletedEventHandler DWControversialCompleted {
             add {
-                DWControversialCompletedEventHandler current = dh;
+                DWControversialCompletedEventHandler current = DWControversialCompletedHandler;
                 DWControversialCompletedEventHandler previous;
                 do {
                     previous = current;
                     DWControversialCompletedEventHandler updated = (DWControversialCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref dh, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref DWControversialCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
             remove {
-                DWControversialCompletedEventHandler current = dh;
+                DWControversialCompletedEventHandler current = DWControversialCompletedHandler;
                 DWControversialCompletedEventHandler previous;
                 do {
                     previous = current;
                     DWControversialCompletedEventHandler updated = (DWControversialCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref dh, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref DWControversialCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
@@ -614,22 +614,22 @@ namespace 客户端主程序.bendi2013.cysania.com {
 
         public event DWConfirmCompletedEventHandler DWConfirmCompleted {
             add {
-                DWConfirmCompletedEventHandler current = di;
+                DWConfirmCompletedEventHandler current = DWConfirmCompletedHandler;
                 DWConfirmCompletedEventHandler previous;
                 do {
                     previous = current;
                     DWConfirmCompletedEventHandler updated = (DWConfirmCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref di, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref DWConfirmCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
             remove {
-                DWConfirmCompletedEventHandler current = di;
+                DWConfirmCompletedEventHandler current = DWConfirmCompletedHandler;
                 DWConfirmCompletedEventHandler previous;
                 do {
                     previous = current;
                     DWConfirmCompletedEventHandler updated = (DWConfirmCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref di, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref DWConfirmCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
@@ -637,22 +637,22 @@ namespace 客户端主程序.bendi2013.cysania.com {
 
         public event GetYDDcaogaoinfoCompletedEventHandler GetYDDcaogaoinfoCompleted {
             add {
-                GetYDDcaogaoinfoCompletedEventHandler current = dj;
+                GetYDDcaogaoinfoCompletedEventHandler current = GetYDDcaogaoinfoCompletedHandler;
                 GetYDDcaogaoinfoCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetYDDcaogaoinfoCompletedEventHandler updated = (GetYDDcaogaoinfoCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref dj, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetYDDcaogaoinfoCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
             remove {
-                GetYDDcaogaoinfoCompletedEventHandler current = dj;
+                GetYDDcaogaoinfoCompletedEventHandler current = GetYDDcaogaoinfoCompletedHandler;
                 GetYDDcaogaoinfoCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetYDDcaogaoinfoCompletedEventHandler updated = (GetYDDcaogaoinfoCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref dj, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetYDDcaogaoinfoCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
@@ -660,22 +660,22 @@ namespace 客户端主程序.bendi2013.cysania.com {
 
         public event TBD_GetCGinfoCompletedEventHandler TBD_GetCGinfoCompleted {
             add {
-                TBD_GetCGinfoCompletedEventHandler current = dk;
+                TBD_GetCGinfoCompletedEventHandler current = TBD_GetCGinfoCompletedHandler;
                 TBD_GetCGinfoCompletedEventHandler previous;
                 do {
                     previous = current;
                     TBD_GetCGinfoCompletedEventHandler updated = (TBD_GetCGinfoCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref dk, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref TBD_GetCGinfoCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
             remove {
-                TBD_GetCGinfoCompletedEventHandler current = dk;
+                TBD_GetCGinfoCompletedEventHandler current = TBD_GetCGinfoCompletedHandler;
                 TBD_GetCGinfoCompletedEventHandler previous;
                 do {
                     previous = current;
                     TBD_GetCGinfoCompletedEventHandler updated = (TBD_GetCGinfoCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref dk, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref TBD_GetCGinfoCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
@@ -683,22 +683,22 @@ namespace 客户端主程序.bendi2013.cysania.com {
 
         public event TBDYDDbzh_GetCGinfoCompletedEventHandler TBDYDDbzh_GetCGinfoCompleted {
             add {
-                TBDYDDbzh_GetCGinfoCompletedEventHandler current = dl;
+                TBDYDDbzh_GetCGinfoCompletedEventHandler current = TBDYDDbzh_GetCGinfoCompletedHandler;
                 TBDYDDbzh_GetCGinfoCompletedEventHandler previous;
                 do {
                     previous = current;
                     TBDYDDbzh_GetCGinfoCompletedEventHandler updated = (TBDYDDbzh_GetCGinfoCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref dl, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref TBDYDDbzh_GetCGinfoCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }
             remove {
-                TBDYDDbzh_GetCGinfoCompletedEventHandler current = dl;
+                TBDYDDbzh_GetCGinfoCompletedEventHandler current = TBDYDDbzh_GetCGinfoCompletedHandler;
                 TBDYDDbzh_GetCGinfoCompletedEventHandler previous;
                 do {
                     previous = current;
                     TBDYDDbzh_GetCGinfoCompletedEventHandler updated = (TBDYDDbzh_GetCGinfoCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref dl, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref TBDYDDbzh_GetCGinfoCompletedHandler, updated, previous);
                 }
                 while ((object)current != previous);
             }

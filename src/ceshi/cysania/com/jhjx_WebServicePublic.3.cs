@@ -19,12 +19,12 @@ namespace 客户端主程序.ceshi.cysania.com {
         private void Onjjr_ResubmitOperationCompleted(object arg) {
             // When nobody is subscribed the completed call is dropped silently, including any
             // Error it carried, so subscribe before starting the call if failures matter.
-            if ((this.eq != null)) {
+            if ((this.jjr_ResubmitCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The callback runs on the synchronization context captured when InvokeAsync was
                 // called, so in a UI client handlers may touch controls directly; results are
                 // handed over unread here, leaving any error to whoever reads the event args.
-                this.eq(this, new jjr_ResubmitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jjr_ResubmitCompletedHandler(this, new jjr_ResubmitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/skzh_set", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -46,9 +46,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("skzh_set", new object[] { obj }, this.skzh_setOperationCompleted, userState);
         }
         private void Onskzh_setOperationCompleted(object arg) {
-            if ((this.er != null)) {
+            if ((this.skzh_setCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.er(this, new skzh_setCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.skzh_setCompletedHandler(this, new skzh_setCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/skzh_add", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -66,9 +66,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("skzh_add", new object[] { obj }, this.skzh_addOperationCompleted, userState);
         }
         private void Onskzh_addOperationCompleted(object arg) {
-            if ((this.es != null)) {
+            if ((this.skzh_addCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.es(this, new skzh_addCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.skzh_addCompletedHandler(this, new skzh_addCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/skzh_edit", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -86,9 +86,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("skzh_edit", new object[] { obj }, this.skzh_editOperationCompleted, userState);
         }
         private void Onskzh_editOperationCompleted(object arg) {
-            if ((this.et != null)) {
+            if ((this.skzh_editCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.et(this, new skzh_editCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.skzh_editCompletedHandler(this, new skzh_editCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/skzh_delete", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -106,9 +106,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("skzh_delete", new object[] { obj }, this.skzh_deleteOperationCompleted, userState);
         }
         private void Onskzh_deleteOperationCompleted(object arg) {
-            if ((this.eu != null)) {
+            if ((this.skzh_deleteCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eu(this, new skzh_deleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.skzh_deleteCompletedHandler(this, new skzh_deleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/Set_MrAddress", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -133,9 +133,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("Set_MrAddress", new object[] { number, dlyx }, this.Set_MrAddressOperationCompleted, userState);
         }
         private void OnSet_MrAddressOperationCompleted(object arg) {
-            if ((this.ev != null)) {
+            if ((this.Set_MrAddressCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ev(this, new Set_MrAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Set_MrAddressCompletedHandler(this, new Set_MrAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/Del_Address", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -155,9 +155,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("Del_Address", new object[] { number, dlyx }, this.Del_AddressOperationCompleted, userState);
         }
         private void OnDel_AddressOperationCompleted(object arg) {
-            if ((this.ew != null)) {
+            if ((this.Del_AddressCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ew(this, new Del_AddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Del_AddressCompletedHandler(this, new Del_AddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <summary>
@@ -185,9 +185,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("Save_Address", new object[] { InputStr }, this.Save_AddressOperationCompleted, userState);
         }
         private void OnSave_AddressOperationCompleted(object arg) {
-            if ((this.ex != null)) {
+            if ((this.Save_AddressCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ex(this, new Save_AddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Save_AddressCompletedHandler(this, new Save_AddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/Get_EditAddress", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -207,9 +207,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("Get_EditAddress", new object[] { number, dlyx }, this.Get_EditAddressOperationCompleted, userState);
         }
         private void OnGet_EditAddressOperationCompleted(object arg) {
-            if ((this.ey != null)) {
+            if ((this.Get_EditAddressCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ey(this, new Get_EditAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Get_EditAddressCompletedHandler(this, new Get_EditAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <summary>
@@ -237,9 +237,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("IsOnOpenTime", new object[0], this.IsOnOpenTimeOperationCompleted, userState);
         }
         private void OnIsOnOpenTimeOperationCompleted(object arg) {
-            if ((this.ez != null)) {
+            if ((this.IsOnOpenTimeCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ez(this, new IsOnOpenTimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.IsOnOpenTimeCompletedHandler(this, new IsOnOpenTimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <summary>
@@ -261,9 +261,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("IsOnOpenDay", new object[0], this.IsOnOpenDayOperationCompleted, userState);
         }
         private void OnIsOnOpenDayOperationCompleted(object arg) {
-            if ((this.fa != null)) {
+            if ((this.IsOnOpenDayCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fa(this, new IsOnOpenDayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.IsOnOpenDayCompletedHandler(this, new IsOnOpenDayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/jszhzx", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -283,9 +283,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("jszhzx", new object[] { dt, Type }, this.jszhzxOperationCompleted, userState);
         }
         private void OnjszhzxOperationCompleted(object arg) {
-            if ((this.fb != null)) {
+            if ((this.jszhzxCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fb(this, new jszhzxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jszhzxCompletedHandler(this, new jszhzxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/GetjjrState", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -305,9 +305,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("GetjjrState", new object[] { Strjjrjsbh }, this.GetjjrStateOperationCompleted, userState);
         }
         private void OnGetjjrStateOperationCompleted(object arg) {
-            if ((this.fc != null)) {
+            if ((this.GetjjrStateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fc(this, new GetjjrStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetjjrStateCompletedHandler(this, new GetjjrStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/Get_BasicInfo", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -327,9 +327,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("Get_BasicInfo", new object[] { dlyx, jsbh }, this.Get_BasicInfoOperationCompleted, userState);
         }
         private void OnGet_BasicInfoOperationCompleted(object arg) {
-            if ((this.fd != null)) {
+            if ((this.Get_BasicInfoCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fd(this, new Get_BasicInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Get_BasicInfoCompletedHandler(this, new Get_BasicInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/GetSelSHZT", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -347,9 +347,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("GetSelSHZT", new object[] { user_mail }, this.GetSelSHZTOperationCompleted, userState);
         }
         private void OnGetSelSHZTOperationCompleted(object arg) {
-            if ((this.fe != null)) {
+            if ((this.GetSelSHZTCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fe(this, new GetSelSHZTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSelSHZTCompletedHandler(this, new GetSelSHZTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/GetIsZTXYW", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -367,9 +367,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("GetIsZTXYW", new object[] { user_mail }, this.GetIsZTXYWOperationCompleted, userState);
         }
         private void OnGetIsZTXYWOperationCompleted(object arg) {
-            if ((this.ff != null)) {
+            if ((this.GetIsZTXYWCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ff(this, new GetIsZTXYWCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetIsZTXYWCompletedHandler(this, new GetIsZTXYWCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <summary>
@@ -391,9 +391,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("GetZHDQKYYE", new object[] { user_mail }, this.GetZHDQKYYEOperationCompleted, userState);
         }
         private void OnGetZHDQKYYEOperationCompleted(object arg) {
-            if ((this.fg != null)) {
+            if ((this.GetZHDQKYYECompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fg(this, new GetZHDQKYYECompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetZHDQKYYECompletedHandler(this, new GetZHDQKYYECompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <summary>
@@ -415,9 +415,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("GetSatrtSPFL", new object[0], this.GetSatrtSPFLOperationCompleted, userState);
         }
         private void OnGetSatrtSPFLOperationCompleted(object arg) {
-            if ((this.fh != null)) {
+            if ((this.GetSatrtSPFLCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fh(this, new GetSatrtSPFLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSatrtSPFLCompletedHandler(this, new GetSatrtSPFLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <summary>
@@ -439,9 +439,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("GetChildSPFL", new object[] { sortName }, this.GetChildSPFLOperationCompleted, userState);
         }
         private void OnGetChildSPFLOperationCompleted(object arg) {
-            if ((this.fi != null)) {
+            if ((this.GetChildSPFLCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fi(this, new GetChildSPFLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetChildSPFLCompletedHandler(this, new GetChildSPFLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/GetSPXXSortID", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -459,9 +459,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("GetSPXXSortID", new object[] { StartSPFL, SecondSPFL, ThreeSPFL }, this.GetSPXXSortIDOperationCompleted, userState);
         }
         private void OnGetSPXXSortIDOperationCompleted(object arg) {
-            if ((this.fj != null)) {
+            if ((this.GetSPXXSortIDCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fj(this, new GetSPXXSortIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSPXXSortIDCompletedHandler(this, new GetSPXXSortIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/ReturnMMJBascData", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -479,9 +479,9 @@ namespace 客户端主程序.ceshi.cysania.com {
             this.InvokeAsync("ReturnMMJBascData", new object[] { jslx, jsbh, jjrjsbh }, this.ReturnMMJBascDataOperationCompleted, userState);
         }
         private void OnReturnMMJBascDataOperationCompleted(object arg) {
-            if ((this.fk != null)) {
+            if ((this.ReturnMMJBascDataCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fk(this, new ReturnMMJBascDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReturnMMJBascDataCompletedHandler(this, new ReturnMMJBascDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://www.cysania.com/test_dsfl", RequestNamespace="http://www.cysania.com/", ResponseNamespace="http://www.cysania.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]

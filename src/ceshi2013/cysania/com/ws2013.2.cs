@@ -2,34 +2,34 @@ using System.Web.Services.Protocols;
 
 namespace 客户端主程序.ceshi2013.cysania.com {
     public partial class ws2013 : SoapHttpClientProtocol {
-        private UpdateMMJGRCompletedEventHandler ka;
-        private JJRPassMMJCompletedEventHandler kb;
-        private JJRRejectMMJCompletedEventHandler kc;
-        private GetMMJDataCompletedEventHandler kd;
-        private GetJJRDataCompletedEventHandler ke;
-        private GetJJRYHXXCompletedEventHandler kf;
-        private GetMMJJYZHDataCompletedEventHandler kg;
-        private GetJYZHSHDataCompletedEventHandler kh;
-        private GetJJRZGZSCompletedEventHandler ki;
-        private ZT_HF_XYHSHCompletedEventHandler kj;
-        private ZT_HF_XYHSHCSZTCompletedEventHandler kk;
-        private SetZTHFYHXYWCompletedEventHandler kl;
-        private GetSiftJJRDataCompletedEventHandler km;
-        private GetSelectJudgeJJRDataCompletedEventHandler kn;
-        private Jhjx_dbCompletedEventHandler ko;
-        private Jhjx_hwqsCompletedEventHandler kp;
-        private UserRegisterCompletedEventHandler kq;
-        private UserChangeRegisterCompletedEventHandler kr;
-        private reSendValNumCompletedEventHandler ks;
-        private AccountIDCompletedEventHandler kt;
-        private SendValNumberCompletedEventHandler ku;
-        private ChangePasswordCompletedEventHandler kv;
-        private GetTHDFPCompletedEventHandler kw;
-        private SaveTHDCompletedEventHandler kx;
-        private CKTHDCompletedEventHandler ky;
-        private GetGLJJRGLJGCompletedEventHandler kz;
-        private GetZJCXinfoCompletedEventHandler la;
-        private PsdChangeCompletedEventHandler lb;
+        private UpdateMMJGRCompletedEventHandler UpdateMMJGRCompletedHandler;
+        private JJRPassMMJCompletedEventHandler JJRPassMMJCompletedHandler;
+        private JJRRejectMMJCompletedEventHandler JJRRejectMMJCompletedHandler;
+        private GetMMJDataCompletedEventHandler GetMMJDataCompletedHandler;
+        private GetJJRDataCompletedEventHandler GetJJRDataCompletedHandler;
+        private GetJJRYHXXCompletedEventHandler GetJJRYHXXCompletedHandler;
+        private GetMMJJYZHDataCompletedEventHandler GetMMJJYZHDataCompletedHandler;
+        private GetJYZHSHDataCompletedEventHandler GetJYZHSHDataCompletedHandler;
+        private GetJJRZGZSCompletedEventHandler GetJJRZGZSCompletedHandler;
+        private ZT_HF_XYHSHCompletedEventHandler ZT_HF_XYHSHCompletedHandler;
+        private ZT_HF_XYHSHCSZTCompletedEventHandler ZT_HF_XYHSHCSZTCompletedHandler;
+        private SetZTHFYHXYWCompletedEventHandler SetZTHFYHXYWCompletedHandler;
+        private GetSiftJJRDataCompletedEventHandler GetSiftJJRDataCompletedHandler;
+        private GetSelectJudgeJJRDataCompletedEventHandler GetSelectJudgeJJRDataCompletedHandler;
+        private Jhjx_dbCompletedEventHandler Jhjx_dbCompletedHandler;
+        private Jhjx_hwqsCompletedEventHandler Jhjx_hwqsCompletedHandler;
+        private UserRegisterCompletedEventHandler UserRegisterCompletedHandler;
+        private UserChangeRegisterCompletedEventHandler UserChangeRegisterCompletedHandler;
+        private reSendValNumCompletedEventHandler reSendValNumCompletedHandler;
+        private AccountIDCompletedEventHandler AccountIDCompletedHandler;
+        private SendValNumberCompletedEventHandler SendValNumberCompletedHandler;
+        private ChangePasswordCompletedEventHandler ChangePasswordCompletedHandler;
+        private GetTHDFPCompletedEventHandler GetTHDFPCompletedHandler;
+        private SaveTHDCompletedEventHandler SaveTHDCompletedHandler;
+        private CKTHDCompletedEventHandler CKTHDCompletedHandler;
+        private GetGLJJRGLJGCompletedEventHandler GetGLJJRGLJGCompletedHandler;
+        private GetZJCXinfoCompletedEventHandler GetZJCXinfoCompletedHandler;
+        private PsdChangeCompletedEventHandler PsdChangeCompletedHandler;
 
         /// <summary>
         /// Each event's add and remove only combine into or take out of a private delegate field
@@ -39,89 +39,89 @@ namespace 客户端主程序.ceshi2013.cysania.com {
         public event UpdateMMJGRCompletedEventHandler UpdateMMJGRCompleted {
             // Adding the same handler twice makes it run twice for one completion, and one remove
             // takes off only the last matching copy.
-            add { ka += value; }
+            add { UpdateMMJGRCompletedHandler += value; }
             // Removing a handler that was never added does nothing and throws no error.
-            remove { ka -= value; }
+            remove { UpdateMMJGRCompletedHandler -= value; }
         }
 
         /// <summary>
-        /// Each event has its own backing field, ka through lb in the order declared here, so a new
+        /// Each event has its own backing field, named after the event with Handler appended, so a new
         /// event needs its own new field; sharing one would fire handlers meant for a different
         /// call.
         /// </summary>
         public event JJRPassMMJCompletedEventHandler JJRPassMMJCompleted {
-            add { kb += value; }
-            remove { kb -= value; }
+            add { JJRPassMMJCompletedHandler += value; }
+            remove { JJRPassMMJCompletedHandler -= value; }
         }
 
         public event JJRRejectMMJCompletedEventHandler JJRRejectMMJCompleted {
-            add { kc += value; }
-            remove { kc -= value; }
+            add { JJRRejectMMJCompletedHandler += value; }
+            remove { JJRRejectMMJCompletedHandler -= value; }
         }
 
         public event GetMMJDataCompletedEventHandler GetMMJDataCompleted {
-            add { kd += value; }
-            remove { kd -= value; }
+            add { GetMMJDataCompletedHandler += value; }
+            remove { GetMMJDataCompletedHandler -= value; }
         }
 
         public event GetJJRDataCompletedEventHandler GetJJRDataCompleted {
-            add { ke += value; }
-            remove { ke -= value; }
+            add { GetJJRDataCompletedHandler += value; }
+            remove { GetJJRDataCompletedHandler -= value; }
         }
 
         public event GetJJRYHXXCompletedEventHandler GetJJRYHXXCompleted {
-            add { kf += value; }
-            remove { kf -= value; }
+            add { GetJJRYHXXCompletedHandler += value; }
+            remove { GetJJRYHXXCompletedHandler -= value; }
         }
 
         public event GetMMJJYZHDataCompletedEventHandler GetMMJJYZHDataCompleted {
-            add { kg += value; }
-            remove { kg -= value; }
+            add { GetMMJJYZHDataCompletedHandler += value; }
+            remove { GetMMJJYZHDataCompletedHandler -= value; }
         }
 
         public event GetJYZHSHDataCompletedEventHandler GetJYZHSHDataCompleted {
-            add { kh += value; }
-            remove { kh -= value; }
+            add { GetJYZHSHDataCompletedHandler += value; }
+            remove { GetJYZHSHDataCompletedHandler -= value; }
         }
 
         public event GetJJRZGZSCompletedEventHandler GetJJRZGZSCompleted {
-            add { ki += value; }
-            remove { ki -= value; }
+            add { GetJJRZGZSCompletedHandler += value; }
+            remove { GetJJRZGZSCompletedHandler -= value; }
         }
 
         public event ZT_HF_XYHSHCompletedEventHandler ZT_HF_XYHSHCompleted {
-            add { kj += value; }
-            remove { kj -= value; }
+            add { ZT_HF_XYHSHCompletedHandler += value; }
+            remove { ZT_HF_XYHSHCompletedHandler -= value; }
         }
 
         public event ZT_HF_XYHSHCSZTCompletedEventHandler ZT_HF_XYHSHCSZTCompleted {
-            add { kk += value; }
-            remove { kk -= value; }
+            add { ZT_HF_XYHSHCSZTCompletedHandler += value; }
+            remove { ZT_HF_XYHSHCSZTCompletedHandler -= value; }
         }
 
         public event SetZTHFYHXYWCompletedEventHandler SetZTHFYHXYWCompleted {
-            add { kl += value; }
-            remove { kl -= value; }
+            add { SetZTHFYHXYWCompletedHandler += value; }
+            remove { SetZTHFYHXYWCompletedHandler -= value; }
         }
 
         public event GetSiftJJRDataCompletedEventHandler GetSiftJJRDataCompleted {
-            add { km += value; }
-            remove { km -= value; }
+            add { GetSiftJJRDataCompletedHandler += value; }
+            remove { GetSiftJJRDataCompletedHandler -= value; }
         }
 
         public event GetSelectJudgeJJRDataCompletedEventHandler GetSelectJudgeJJRDataCompleted {
-            add { kn += value; }
-            remove { kn -= value; }
+            add { GetSelectJudgeJJRDataCompletedHandler += value; }
+            remove { GetSelectJudgeJJRDataCompletedHandler -= value; }
         }
 
         public event Jhjx_dbCompletedEventHandler Jhjx_dbCompleted {
-            add { ko += value; }
-            remove { ko -= value; }
+            add { Jhjx_dbCompletedHandler += value; }
+            remove { Jhjx_dbCompletedHandler -= value; }
         }
 
         public event Jhjx_hwqsCompletedEventHandler Jhjx_hwqsCompleted {
-            add { kp += value; }
-            remove { kp -= value; }
+            add { Jhjx_hwqsCompletedHandler += value; }
+            remove { Jhjx_hwqsCompletedHandler -= value; }
         }
 
         /// <summary>
@@ -129,67 +129,67 @@ namespace 客户端主程序.ceshi2013.cysania.com {
         /// can lose a handler; add and remove handlers from one thread, such as the UI thread.
         /// </summary>
         public event UserRegisterCompletedEventHandler UserRegisterCompleted {
-            add { kq += value; }
-            remove { kq -= value; }
+            add { UserRegisterCompletedHandler += value; }
+            remove { UserRegisterCompletedHandler -= value; }
         }
 
         public event UserChangeRegisterCompletedEventHandler UserChangeRegisterCompleted {
-            add { kr += value; }
-            remove { kr -= value; }
+            add { UserChangeRegisterCompletedHandler += value; }
+            remove { UserChangeRegisterCompletedHandler -= value; }
         }
 
         public event reSendValNumCompletedEventHandler reSendValNumCompleted {
-            add { ks += value; }
-            remove { ks -= value; }
+            add { reSendValNumCompletedHandler += value; }
+            remove { reSendValNumCompletedHandler -= value; }
         }
 
         public event AccountIDCompletedEventHandler AccountIDCompleted {
-            add { kt += value; }
-            remove { kt -= value; }
+            add { AccountIDCompletedHandler += value; }
+            remove { AccountIDCompletedHandler -= value; }
         }
 
         public event SendValNumberCompletedEventHandler SendValNumberCompleted {
-            add { ku += value; }
-            remove { ku -= value; }
+            add { SendValNumberCompletedHandler += value; }
+            remove { SendValNumberCompletedHandler -= value; }
         }
 
         public event ChangePasswordCompletedEventHandler ChangePasswordCompleted {
-            add { kv += value; }
-            remove { kv -= value; }
+            add { ChangePasswordCompletedHandler += value; }
+            remove { ChangePasswordCompletedHandler -= value; }
         }
 
         public event GetTHDFPCompletedEventHandler GetTHDFPCompleted {
-            add { kw += value; }
-            remove { kw -= value; }
+            add { GetTHDFPCompletedHandler += value; }
+            remove { GetTHDFPCompletedHandler -= value; }
         }
 
         public event SaveTHDCompletedEventHandler SaveTHDCompleted {
-            add { kx += value; }
-            remove { kx -= value; }
+            add { SaveTHDCompletedHandler += value; }
+            remove { SaveTHDCompletedHandler -= value; }
         }
 
         public event CKTHDCompletedEventHandler CKTHDCompleted {
-            add { ky += value; }
-            remove { ky -= value; }
+            add { CKTHDCompletedHandler += value; }
+            remove { CKTHDCompletedHandler -= value; }
         }
 
         public event GetGLJJRGLJGCompletedEventHandler GetGLJJRGLJGCompleted {
-            add { kz += value; }
-            remove { kz -= value; }
+            add { GetGLJJRGLJGCompletedHandler += value; }
+            remove { GetGLJJRGLJGCompletedHandler -= value; }
         }
 
         /// <summary>
-        /// The backing field names run past kz and carry on as la and lb, so the next new event
-        /// would need a new field following lb.
+        /// The backing field names follow the event names, so the next new event would need a new
+        /// field named after it.
         /// </summary>
         public event GetZJCXinfoCompletedEventHandler GetZJCXinfoCompleted {
-            add { la += value; }
-            remove { la -= value; }
+            add { GetZJCXinfoCompletedHandler += value; }
+            remove { GetZJCXinfoCompletedHandler -= value; }
         }
 
         public event PsdChangeCompletedEventHandler PsdChangeCompleted {
-            add { lb += value; }
-            remove { lb -= value; }
+            add { PsdChangeCompletedHandler += value; }
+            remove { PsdChangeCompletedHandler -= value; }
         }
     }
 }

@@ -9,48 +9,48 @@ namespace 客户端主程序.fwpt.cysania.com {
     
     
     public partial class jhjx_WebServicePublic : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private DelPictureCompletedEventHandler nd;
-        private fp_addCompletedEventHandler ne;
-        private fp_editCompletedEventHandler nf;
-        private jjr_saveCompletedEventHandler ng;
-        private jjr_setCompletedEventHandler nh;
-        private skzh_setCompletedEventHandler ni;
-        private skzh_addCompletedEventHandler nj;
-        private skzh_editCompletedEventHandler nk;
-        private skzh_deleteCompletedEventHandler nl;
-        private Set_MrAddressCompletedEventHandler nm;
-        private Del_AddressCompletedEventHandler nn;
-        private Save_AddressCompletedEventHandler np;
-        private Get_EditAddressCompletedEventHandler nq;
-        private IsOnOpenTimeCompletedEventHandler nr;
-        private IsOnOpenDayCompletedEventHandler ns;
-        private jszhzxCompletedEventHandler nt;
-        private GetjjrStateCompletedEventHandler nu;
-        private Get_BasicInfoCompletedEventHandler nv;
-        private GetSelSHZTCompletedEventHandler nw;
-        private GetIsZTXYWCompletedEventHandler nx;
-        private GetZHDQKYYECompletedEventHandler ny;
-        private GetSatrtSPFLCompletedEventHandler nz;
-        private GetChildSPFLCompletedEventHandler oa;
-        private GetSPXXSortIDCompletedEventHandler ob;
-        private ReturnMMJBascDataCompletedEventHandler oc;
-        private VerifyBuyerDataPassCompletedEventHandler od;
-        private VerifyBuyerDataRejectCompletedEventHandler oe;
-        private VerifySellerDataPassCompletedEventHandler of;
-        private VerifySellerDataRejectCompletedEventHandler og;
+        private DelPictureCompletedEventHandler DelPictureCompletedHandler;
+        private fp_addCompletedEventHandler fp_addCompletedHandler;
+        private fp_editCompletedEventHandler fp_editCompletedHandler;
+        private jjr_saveCompletedEventHandler jjr_saveCompletedHandler;
+        private jjr_setCompletedEventHandler jjr_setCompletedHandler;
+        private skzh_setCompletedEventHandler skzh_setCompletedHandler;
+        private skzh_addCompletedEventHandler skzh_addCompletedHandler;
+        private skzh_editCompletedEventHandler skzh_editCompletedHandler;
+        private skzh_deleteCompletedEventHandler skzh_deleteCompletedHandler;
+        private Set_MrAddressCompletedEventHandler Set_MrAddressCompletedHandler;
+        private Del_AddressCompletedEventHandler Del_AddressCompletedHandler;
+        private Save_AddressCompletedEventHandler Save_AddressCompletedHandler;
+        private Get_EditAddressCompletedEventHandler Get_EditAddressCompletedHandler;
+        private IsOnOpenTimeCompletedEventHandler IsOnOpenTimeCompletedHandler;
+        private IsOnOpenDayCompletedEventHandler IsOnOpenDayCompletedHandler;
+        private jszhzxCompletedEventHandler jszhzxCompletedHandler;
+        private GetjjrStateCompletedEventHandler GetjjrStateCompletedHandler;
+        private Get_BasicInfoCompletedEventHandler Get_BasicInfoCompletedHandler;
+        private GetSelSHZTCompletedEventHandler GetSelSHZTCompletedHandler;
+        private GetIsZTXYWCompletedEventHandler GetIsZTXYWCompletedHandler;
+        private GetZHDQKYYECompletedEventHandler GetZHDQKYYECompletedHandler;
+        private GetSatrtSPFLCompletedEventHandler GetSatrtSPFLCompletedHandler;
+        private GetChildSPFLCompletedEventHandler GetChildSPFLCompletedHandler;
+        private GetSPXXSortIDCompletedEventHandler GetSPXXSortIDCompletedHandler;
+        private ReturnMMJBascDataCompletedEventHandler ReturnMMJBascDataCompletedHandler;
+        private VerifyBuyerDataPassCompletedEventHandler VerifyBuyerDataPassCompletedHandler;
+        private VerifyBuyerDataRejectCompletedEventHandler VerifyBuyerDataRejectCompletedHandler;
+        private VerifySellerDataPassCompletedEventHandler VerifySellerDataPassCompletedHandler;
+        private VerifySellerDataRejectCompletedEventHandler VerifySellerDataRejectCompletedHandler;
 
 
         /// <summary>
-        /// Each event forwards to a two-letter delegate field in another part of this partial
+        /// Each event forwards to a delegate field named after it in another part of this partial
         /// class; which call raises it and on which thread is defined there, not here.
         /// </summary>
         public event DelPictureCompletedEventHandler DelPictureCompleted {
             // Combining with += yields a new delegate instance, so adding the same handler twice
             // makes it run twice per completion.
-            add { nd += value; }
+            add { DelPictureCompletedHandler += value; }
             // Removing a handler that was never added leaves the field unchanged; removing one
             // added twice drops only its last occurrence.
-            remove { nd -= value; }
+            remove { DelPictureCompletedHandler -= value; }
         }
 
         /// <summary>
@@ -58,38 +58,38 @@ namespace 客户端主程序.fwpt.cysania.com {
         /// subscribing from several threads at once can lose a handler.
         /// </summary>
         public event fp_addCompletedEventHandler fp_addCompleted {
-            add { ne += value; }
-            remove { ne -= value; }
+            add { fp_addCompletedHandler += value; }
+            remove { fp_addCompletedHandler -= value; }
         }
 
         public event fp_editCompletedEventHandler fp_editCompleted {
-            add { nf += value; }
-            remove { nf -= value; }
+            add { fp_editCompletedHandler += value; }
+            remove { fp_editCompletedHandler -= value; }
         }
 
         public event jjr_saveCompletedEventHandler jjr_saveCompleted {
-            add { ng += value; }
-            remove { ng -= value; }
+            add { jjr_saveCompletedHandler += value; }
+            remove { jjr_saveCompletedHandler -= value; }
         }
 
         public event jjr_setCompletedEventHandler jjr_setCompleted {
-            add { nh += value; }
-            remove { nh -= value; }
+            add { jjr_setCompletedHandler += value; }
+            remove { jjr_setCompletedHandler -= value; }
         }
 
         public event skzh_setCompletedEventHandler skzh_setCompleted {
-            add { ni += value; }
-            remove { ni -= value; }
+            add { skzh_setCompletedHandler += value; }
+            remove { skzh_setCompletedHandler -= value; }
         }
 
         public event skzh_addCompletedEventHandler skzh_addCompleted {
-            add { nj += value; }
-            remove { nj -= value; }
+            add { skzh_addCompletedHandler += value; }
+            remove { skzh_addCompletedHandler -= value; }
         }
 
         public event skzh_editCompletedEventHandler skzh_editCompleted {
-            add { nk += value; }
-            remove { nk -= value; }
+            add { skzh_editCompletedHandler += value; }
+            remove { skzh_editCompletedHandler -= value; }
         }
 
         /// <summary>
@@ -97,28 +97,28 @@ namespace 客户端主程序.fwpt.cysania.com {
         /// check for null before invoking.
         /// </summary>
         public event skzh_deleteCompletedEventHandler skzh_deleteCompleted {
-            add { nl += value; }
-            remove { nl -= value; }
+            add { skzh_deleteCompletedHandler += value; }
+            remove { skzh_deleteCompletedHandler -= value; }
         }
 
         public event Set_MrAddressCompletedEventHandler Set_MrAddressCompleted {
-            add { nm += value; }
-            remove { nm -= value; }
+            add { Set_MrAddressCompletedHandler += value; }
+            remove { Set_MrAddressCompletedHandler -= value; }
         }
 
         public event Del_AddressCompletedEventHandler Del_AddressCompleted {
-            add { nn += value; }
-            remove { nn -= value; }
+            add { Del_AddressCompletedHandler += value; }
+            remove { Del_AddressCompletedHandler -= value; }
         }
 
         public event Save_AddressCompletedEventHandler Save_AddressCompleted {
-            add { np += value; }
-            remove { np -= value; }
+            add { Save_AddressCompletedHandler += value; }
+            remove { Save_AddressCompletedHandler -= value; }
         }
 
         public event Get_EditAddressCompletedEventHandler Get_EditAddressCompleted {
-            add { nq += value; }
-            remove { nq -= value; }
+            add { Get_EditAddressCompletedHandler += value; }
+            remove { Get_EditAddressCompletedHandler -= value; }
         }
 
         /// <summary>
@@ -126,63 +126,63 @@ namespace 客户端主程序.fwpt.cysania.com {
         /// finishes; handlers added later do not see earlier results.
         /// </summary>
         public event IsOnOpenTimeCompletedEventHandler IsOnOpenTimeCompleted {
-            add { nr += value; }
-            remove { nr -= value; }
+            add { IsOnOpenTimeCompletedHandler += value; }
+            remove { IsOnOpenTimeCompletedHandler -= value; }
         }
 
         public event IsOnOpenDayCompletedEventHandler IsOnOpenDayCompleted {
-            add { ns += value; }
-            remove { ns -= value; }
+            add { IsOnOpenDayCompletedHandler += value; }
+            remove { IsOnOpenDayCompletedHandler -= value; }
         }
 
         public event jszhzxCompletedEventHandler jszhzxCompleted {
-            add { nt += value; }
-            remove { nt -= value; }
+            add { jszhzxCompletedHandler += value; }
+            remove { jszhzxCompletedHandler -= value; }
         }
 
         public event GetjjrStateCompletedEventHandler GetjjrStateCompleted {
-            add { nu += value; }
-            remove { nu -= value; }
+            add { GetjjrStateCompletedHandler += value; }
+            remove { GetjjrStateCompletedHandler -= value; }
         }
 
         public event Get_BasicInfoCompletedEventHandler Get_BasicInfoCompleted {
-            add { nv += value; }
-            remove { nv -= value; }
+            add { Get_BasicInfoCompletedHandler += value; }
+            remove { Get_BasicInfoCompletedHandler -= value; }
         }
 
         public event GetSelSHZTCompletedEventHandler GetSelSHZTCompleted {
-            add { nw += value; }
-            remove { nw -= value; }
+            add { GetSelSHZTCompletedHandler += value; }
+            remove { GetSelSHZTCompletedHandler -= value; }
         }
 
         public event GetIsZTXYWCompletedEventHandler GetIsZTXYWCompleted {
-            add { nx += value; }
-            remove { nx -= value; }
+            add { GetIsZTXYWCompletedHandler += value; }
+            remove { GetIsZTXYWCompletedHandler -= value; }
         }
 
         public event GetZHDQKYYECompletedEventHandler GetZHDQKYYECompleted {
-            add { ny += value; }
-            remove { ny -= value; }
+            add { GetZHDQKYYECompletedHandler += value; }
+            remove { GetZHDQKYYECompletedHandler -= value; }
         }
 
         public event GetSatrtSPFLCompletedEventHandler GetSatrtSPFLCompleted {
-            add { nz += value; }
-            remove { nz -= value; }
+            add { GetSatrtSPFLCompletedHandler += value; }
+            remove { GetSatrtSPFLCompletedHandler -= value; }
         }
 
         public event GetChildSPFLCompletedEventHandler GetChildSPFLCompleted {
-            add { oa += value; }
-            remove { oa -= value; }
+            add { GetChildSPFLCompletedHandler += value; }
+            remove { GetChildSPFLCompletedHandler -= value; }
         }
 
         public event GetSPXXSortIDCompletedEventHandler GetSPXXSortIDCompleted {
-            add { ob += value; }
-            remove { ob -= value; }
+            add { GetSPXXSortIDCompletedHandler += value; }
+            remove { GetSPXXSortIDCompletedHandler -= value; }
         }
 
         public event ReturnMMJBascDataCompletedEventHandler ReturnMMJBascDataCompleted {
-            add { oc += value; }
-            remove { oc -= value; }
+            add { ReturnMMJBascDataCompletedHandler += value; }
+            remove { ReturnMMJBascDataCompletedHandler -= value; }
         }
 
         /// <summary>
@@ -190,23 +190,23 @@ namespace 客户端主程序.fwpt.cysania.com {
         /// field, so subscribing to one does not report the others.
         /// </summary>
         public event VerifyBuyerDataPassCompletedEventHandler VerifyBuyerDataPassCompleted {
-            add { od += value; }
-            remove { od -= value; }
+            add { VerifyBuyerDataPassCompletedHandler += value; }
+            remove { VerifyBuyerDataPassCompletedHandler -= value; }
         }
 
         public event VerifyBuyerDataRejectCompletedEventHandler VerifyBuyerDataRejectCompleted {
-            add { oe += value; }
-            remove { oe -= value; }
+            add { VerifyBuyerDataRejectCompletedHandler += value; }
+            remove { VerifyBuyerDataRejectCompletedHandler -= value; }
         }
 
         public event VerifySellerDataPassCompletedEventHandler VerifySellerDataPassCompleted {
-            add { of += value; }
-            remove { of -= value; }
+            add { VerifySellerDataPassCompletedHandler += value; }
+            remove { VerifySellerDataPassCompletedHandler -= value; }
         }
 
         public event VerifySellerDataRejectCompletedEventHandler VerifySellerDataRejectCompleted {
-            add { og += value; }
-            remove { og -= value; }
+            add { VerifySellerDataRejectCompletedHandler += value; }
+            remove { VerifySellerDataRejectCompletedHandler -= value; }
         }
     }
 }

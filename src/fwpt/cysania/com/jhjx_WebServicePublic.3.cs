@@ -1,24 +1,24 @@
 namespace 客户端主程序.fwpt.cysania.com {
     public partial class jhjx_WebServicePublic : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private SendVerifyPassEmailPhoneCompletedEventHandler oh;
-        private SendVerifyRejectEmailPhoneCompletedEventHandler oi;
-        private GetSPFLCompletedEventHandler oj;
-        private FBTHXXSaveADDCompletedEventHandler ol;
-        private XDYDDSaveADDCompletedEventHandler om;
-        private serverZBJKCompletedEventHandler oo;
-        private DEltbxxCompletedEventHandler op;
-        private UpdateOrDeleteYDDCompletedEventHandler oq;
-        private PayLYHZJCompletedEventHandler os;
-        private GetTHinfoCompletedEventHandler ot;
-        private AddTHDCompletedEventHandler ou;
-        private UpdateFaHuoCompletedEventHandler ov;
-        private UpdateQianShouCompletedEventHandler ow;
-        private GetFeiBiaoSQLCompletedEventHandler ox;
-        private GetTrayMsgCompletedEventHandler oy;
-        private GetMyMoneyCompletedEventHandler oz;
-        private ZXSPeditCompletedEventHandler pa;
-        private GetSPFLerjiCompletedEventHandler pb;
-        private JJRsetCompletedEventHandler pc;
+        private SendVerifyPassEmailPhoneCompletedEventHandler SendVerifyPassEmailPhoneCompletedHandler;
+        private SendVerifyRejectEmailPhoneCompletedEventHandler SendVerifyRejectEmailPhoneCompletedHandler;
+        private GetSPFLCompletedEventHandler GetSPFLCompletedHandler;
+        private FBTHXXSaveADDCompletedEventHandler FBTHXXSaveADDCompletedHandler;
+        private XDYDDSaveADDCompletedEventHandler XDYDDSaveADDCompletedHandler;
+        private serverZBJKCompletedEventHandler serverZBJKCompletedHandler;
+        private DEltbxxCompletedEventHandler DEltbxxCompletedHandler;
+        private UpdateOrDeleteYDDCompletedEventHandler UpdateOrDeleteYDDCompletedHandler;
+        private PayLYHZJCompletedEventHandler PayLYHZJCompletedHandler;
+        private GetTHinfoCompletedEventHandler GetTHinfoCompletedHandler;
+        private AddTHDCompletedEventHandler AddTHDCompletedHandler;
+        private UpdateFaHuoCompletedEventHandler UpdateFaHuoCompletedHandler;
+        private UpdateQianShouCompletedEventHandler UpdateQianShouCompletedHandler;
+        private GetFeiBiaoSQLCompletedEventHandler GetFeiBiaoSQLCompletedHandler;
+        private GetTrayMsgCompletedEventHandler GetTrayMsgCompletedHandler;
+        private GetMyMoneyCompletedEventHandler GetMyMoneyCompletedHandler;
+        private ZXSPeditCompletedEventHandler ZXSPeditCompletedHandler;
+        private GetSPFLerjiCompletedEventHandler GetSPFLerjiCompletedHandler;
+        private JJRsetCompletedEventHandler JJRsetCompletedHandler;
 
         
         /// <remarks/>
@@ -218,190 +218,190 @@ namespace 客户端主程序.fwpt.cysania.com {
         /// <remarks/>
         public event SendVerifyPassEmailPhoneCompletedEventHandler SendVerifyPassEmailPhoneCompleted {
             add {
-                this.oh = ((SendVerifyPassEmailPhoneCompletedEventHandler)(System.Delegate.Combine(this.oh, value)));
+                this.SendVerifyPassEmailPhoneCompletedHandler = ((SendVerifyPassEmailPhoneCompletedEventHandler)(System.Delegate.Combine(this.SendVerifyPassEmailPhoneCompletedHandler, value)));
             }
             remove {
-                this.oh = ((SendVerifyPassEmailPhoneCompletedEventHandler)(System.Delegate.Remove(this.oh, value)));
+                this.SendVerifyPassEmailPhoneCompletedHandler = ((SendVerifyPassEmailPhoneCompletedEventHandler)(System.Delegate.Remove(this.SendVerifyPassEmailPhoneCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event SendVerifyRejectEmailPhoneCompletedEventHandler SendVerifyRejectEmailPhoneCompleted {
             add {
-                this.oi = ((SendVerifyRejectEmailPhoneCompletedEventHandler)(System.Delegate.Combine(this.oi, value)));
+                this.SendVerifyRejectEmailPhoneCompletedHandler = ((SendVerifyRejectEmailPhoneCompletedEventHandler)(System.Delegate.Combine(this.SendVerifyRejectEmailPhoneCompletedHandler, value)));
             }
             remove {
-                this.oi = ((SendVerifyRejectEmailPhoneCompletedEventHandler)(System.Delegate.Remove(this.oi, value)));
+                this.SendVerifyRejectEmailPhoneCompletedHandler = ((SendVerifyRejectEmailPhoneCompletedEventHandler)(System.Delegate.Remove(this.SendVerifyRejectEmailPhoneCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event GetSPFLCompletedEventHandler GetSPFLCompleted {
             add {
-                this.oj = ((GetSPFLCompletedEventHandler)(System.Delegate.Combine(this.oj, value)));
+                this.GetSPFLCompletedHandler = ((GetSPFLCompletedEventHandler)(System.Delegate.Combine(this.GetSPFLCompletedHandler, value)));
             }
             remove {
-                this.oj = ((GetSPFLCompletedEventHandler)(System.Delegate.Remove(this.oj, value)));
+                this.GetSPFLCompletedHandler = ((GetSPFLCompletedEventHandler)(System.Delegate.Remove(this.GetSPFLCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event FBTHXXSaveADDCompletedEventHandler FBTHXXSaveADDCompleted {
             add {
-                this.ol = ((FBTHXXSaveADDCompletedEventHandler)(System.Delegate.Combine(this.ol, value)));
+                this.FBTHXXSaveADDCompletedHandler = ((FBTHXXSaveADDCompletedEventHandler)(System.Delegate.Combine(this.FBTHXXSaveADDCompletedHandler, value)));
             }
             remove {
-                this.ol = ((FBTHXXSaveADDCompletedEventHandler)(System.Delegate.Remove(this.ol, value)));
+                this.FBTHXXSaveADDCompletedHandler = ((FBTHXXSaveADDCompletedEventHandler)(System.Delegate.Remove(this.FBTHXXSaveADDCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event XDYDDSaveADDCompletedEventHandler XDYDDSaveADDCompleted {
             add {
-                this.om = ((XDYDDSaveADDCompletedEventHandler)(System.Delegate.Combine(this.om, value)));
+                this.XDYDDSaveADDCompletedHandler = ((XDYDDSaveADDCompletedEventHandler)(System.Delegate.Combine(this.XDYDDSaveADDCompletedHandler, value)));
             }
             remove {
-                this.om = ((XDYDDSaveADDCompletedEventHandler)(System.Delegate.Remove(this.om, value)));
+                this.XDYDDSaveADDCompletedHandler = ((XDYDDSaveADDCompletedEventHandler)(System.Delegate.Remove(this.XDYDDSaveADDCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event serverZBJKCompletedEventHandler serverZBJKCompleted {
             add {
-                this.oo = ((serverZBJKCompletedEventHandler)(System.Delegate.Combine(this.oo, value)));
+                this.serverZBJKCompletedHandler = ((serverZBJKCompletedEventHandler)(System.Delegate.Combine(this.serverZBJKCompletedHandler, value)));
             }
             remove {
-                this.oo = ((serverZBJKCompletedEventHandler)(System.Delegate.Remove(this.oo, value)));
+                this.serverZBJKCompletedHandler = ((serverZBJKCompletedEventHandler)(System.Delegate.Remove(this.serverZBJKCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event DEltbxxCompletedEventHandler DEltbxxCompleted {
             add {
-                this.op = ((DEltbxxCompletedEventHandler)(System.Delegate.Combine(this.op, value)));
+                this.DEltbxxCompletedHandler = ((DEltbxxCompletedEventHandler)(System.Delegate.Combine(this.DEltbxxCompletedHandler, value)));
             }
             remove {
-                this.op = ((DEltbxxCompletedEventHandler)(System.Delegate.Remove(this.op, value)));
+                this.DEltbxxCompletedHandler = ((DEltbxxCompletedEventHandler)(System.Delegate.Remove(this.DEltbxxCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event UpdateOrDeleteYDDCompletedEventHandler UpdateOrDeleteYDDCompleted {
             add {
-                this.oq = ((UpdateOrDeleteYDDCompletedEventHandler)(System.Delegate.Combine(this.oq, value)));
+                this.UpdateOrDeleteYDDCompletedHandler = ((UpdateOrDeleteYDDCompletedEventHandler)(System.Delegate.Combine(this.UpdateOrDeleteYDDCompletedHandler, value)));
             }
             remove {
-                this.oq = ((UpdateOrDeleteYDDCompletedEventHandler)(System.Delegate.Remove(this.oq, value)));
+                this.UpdateOrDeleteYDDCompletedHandler = ((UpdateOrDeleteYDDCompletedEventHandler)(System.Delegate.Remove(this.UpdateOrDeleteYDDCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event PayLYHZJCompletedEventHandler PayLYHZJCompleted {
             add {
-                this.os = ((PayLYHZJCompletedEventHandler)(System.Delegate.Combine(this.os, value)));
+                this.PayLYHZJCompletedHandler = ((PayLYHZJCompletedEventHandler)(System.Delegate.Combine(this.PayLYHZJCompletedHandler, value)));
             }
             remove {
-                this.os = ((PayLYHZJCompletedEventHandler)(System.Delegate.Remove(this.os, value)));
+                this.PayLYHZJCompletedHandler = ((PayLYHZJCompletedEventHandler)(System.Delegate.Remove(this.PayLYHZJCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event GetTHinfoCompletedEventHandler GetTHinfoCompleted {
             add {
-                this.ot = ((GetTHinfoCompletedEventHandler)(System.Delegate.Combine(this.ot, value)));
+                this.GetTHinfoCompletedHandler = ((GetTHinfoCompletedEventHandler)(System.Delegate.Combine(this.GetTHinfoCompletedHandler, value)));
             }
             remove {
-                this.ot = ((GetTHinfoCompletedEventHandler)(System.Delegate.Remove(this.ot, value)));
+                this.GetTHinfoCompletedHandler = ((GetTHinfoCompletedEventHandler)(System.Delegate.Remove(this.GetTHinfoCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event AddTHDCompletedEventHandler AddTHDCompleted {
             add {
-                this.ou = ((AddTHDCompletedEventHandler)(System.Delegate.Combine(this.ou, value)));
+                this.AddTHDCompletedHandler = ((AddTHDCompletedEventHandler)(System.Delegate.Combine(this.AddTHDCompletedHandler, value)));
             }
             remove {
-                this.ou = ((AddTHDCompletedEventHandler)(System.Delegate.Remove(this.ou, value)));
+                this.AddTHDCompletedHandler = ((AddTHDCompletedEventHandler)(System.Delegate.Remove(this.AddTHDCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event UpdateFaHuoCompletedEventHandler UpdateFaHuoCompleted {
             add {
-                this.ov = ((UpdateFaHuoCompletedEventHandler)(System.Delegate.Combine(this.ov, value)));
+                this.UpdateFaHuoCompletedHandler = ((UpdateFaHuoCompletedEventHandler)(System.Delegate.Combine(this.UpdateFaHuoCompletedHandler, value)));
             }
             remove {
-                this.ov = ((UpdateFaHuoCompletedEventHandler)(System.Delegate.Remove(this.ov, value)));
+                this.UpdateFaHuoCompletedHandler = ((UpdateFaHuoCompletedEventHandler)(System.Delegate.Remove(this.UpdateFaHuoCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event UpdateQianShouCompletedEventHandler UpdateQianShouCompleted {
             add {
-                this.ow = ((UpdateQianShouCompletedEventHandler)(System.Delegate.Combine(this.ow, value)));
+                this.UpdateQianShouCompletedHandler = ((UpdateQianShouCompletedEventHandler)(System.Delegate.Combine(this.UpdateQianShouCompletedHandler, value)));
             }
             remove {
-                this.ow = ((UpdateQianShouCompletedEventHandler)(System.Delegate.Remove(this.ow, value)));
+                this.UpdateQianShouCompletedHandler = ((UpdateQianShouCompletedEventHandler)(System.Delegate.Remove(this.UpdateQianShouCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event GetFeiBiaoSQLCompletedEventHandler GetFeiBiaoSQLCompleted {
             add {
-                this.ox = ((GetFeiBiaoSQLCompletedEventHandler)(System.Delegate.Combine(this.ox, value)));
+                this.GetFeiBiaoSQLCompletedHandler = ((GetFeiBiaoSQLCompletedEventHandler)(System.Delegate.Combine(this.GetFeiBiaoSQLCompletedHandler, value)));
             }
             remove {
-                this.ox = ((GetFeiBiaoSQLCompletedEventHandler)(System.Delegate.Remove(this.ox, value)));
+                this.GetFeiBiaoSQLCompletedHandler = ((GetFeiBiaoSQLCompletedEventHandler)(System.Delegate.Remove(this.GetFeiBiaoSQLCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event GetTrayMsgCompletedEventHandler GetTrayMsgCompleted {
             add {
-                this.oy = ((GetTrayMsgCompletedEventHandler)(System.Delegate.Combine(this.oy, value)));
+                this.GetTrayMsgCompletedHandler = ((GetTrayMsgCompletedEventHandler)(System.Delegate.Combine(this.GetTrayMsgCompletedHandler, value)));
             }
             remove {
-                this.oy = ((GetTrayMsgCompletedEventHandler)(System.Delegate.Remove(this.oy, value)));
+                this.GetTrayMsgCompletedHandler = ((GetTrayMsgCompletedEventHandler)(System.Delegate.Remove(this.GetTrayMsgCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event GetMyMoneyCompletedEventHandler GetMyMoneyCompleted {
             add {
-                this.oz = ((GetMyMoneyCompletedEventHandler)(System.Delegate.Combine(this.oz, value)));
+                this.GetMyMoneyCompletedHandler = ((GetMyMoneyCompletedEventHandler)(System.Delegate.Combine(this.GetMyMoneyCompletedHandler, value)));
             }
             remove {
-                this.oz = ((GetMyMoneyCompletedEventHandler)(System.Delegate.Remove(this.oz, value)));
+                this.GetMyMoneyCompletedHandler = ((GetMyMoneyCompletedEventHandler)(System.Delegate.Remove(this.GetMyMoneyCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event ZXSPeditCompletedEventHandler ZXSPeditCompleted {
             add {
-                this.pa = ((ZXSPeditCompletedEventHandler)(System.Delegate.Combine(this.pa, value)));
+                this.ZXSPeditCompletedHandler = ((ZXSPeditCompletedEventHandler)(System.Delegate.Combine(this.ZXSPeditCompletedHandler, value)));
             }
             remove {
-                this.pa = ((ZXSPeditCompletedEventHandler)(System.Delegate.Remove(this.pa, value)));
+                this.ZXSPeditCompletedHandler = ((ZXSPeditCompletedEventHandler)(System.Delegate.Remove(this.ZXSPeditCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event GetSPFLerjiCompletedEventHandler GetSPFLerjiCompleted {
             add {
-                this.pb = ((GetSPFLerjiCompletedEventHandler)(System.Delegate.Combine(this.pb, value)));
+                this.GetSPFLerjiCompletedHandler = ((GetSPFLerjiCompletedEventHandler)(System.Delegate.Combine(this.GetSPFLerjiCompletedHandler, value)));
             }
             remove {
-                this.pb = ((GetSPFLerjiCompletedEventHandler)(System.Delegate.Remove(this.pb, value)));
+                this.GetSPFLerjiCompletedHandler = ((GetSPFLerjiCompletedEventHandler)(System.Delegate.Remove(this.GetSPFLerjiCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event JJRsetCompletedEventHandler JJRsetCompleted {
             add {
-                this.pc = ((JJRsetCompletedEventHandler)(System.Delegate.Combine(this.pc, value)));
+                this.JJRsetCompletedHandler = ((JJRsetCompletedEventHandler)(System.Delegate.Combine(this.JJRsetCompletedHandler, value)));
             }
             remove {
-                this.pc = ((JJRsetCompletedEventHandler)(System.Delegate.Remove(this.pc, value)));
+                this.JJRsetCompletedHandler = ((JJRsetCompletedEventHandler)(System.Delegate.Remove(this.JJRsetCompletedHandler, value)));
             }
         }
     }
