@@ -19,8 +19,8 @@ namespace 客户端主程序.DataControl
         public void BeginRun()
         {
             Thread.Sleep(500);
-            WebServicesCenter abc = new WebServicesCenter();
-            DataSet 后台菜单 = abc.test_dsfl("ZZ_tbMenuAdmin");
+            WebServicesCenter wc = new WebServicesCenter();
+            DataSet 后台菜单 = wc.test_dsfl("ZZ_tbMenuAdmin");
             Hashtable OutHT = new Hashtable();  //定义一个线程运行完毕后, 要传递的返回参数
             OutHT["后台菜单"] = 后台菜单;
             // The callback runs synchronously on this worker thread, so it must marshal any

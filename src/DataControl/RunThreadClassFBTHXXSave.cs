@@ -19,12 +19,12 @@ namespace 客户端主程序.DataControl
         public void BeginRun()
         {
             Thread.Sleep(500);
-            WebServicesCenter abc = new WebServicesCenter();
+            WebServicesCenter wc = new WebServicesCenter();
             // If the save call throws, the callback is never invoked. Otherwise the returned data
             // set goes back under "执行结果".
-            DataSet dsCSaa = abc.FBTHXXSaveADD(InPutdsCS);
+            DataSet 执行结果 = wc.FBTHXXSaveADD(InPutdsCS);
             Hashtable OutHT = new Hashtable();  //定义一个线程运行完毕后, 要传递的返回参数
-            OutHT["执行结果"] = dsCSaa;
+            OutHT["执行结果"] = 执行结果;
             DForThread.Invoke(OutHT);
         }
     }

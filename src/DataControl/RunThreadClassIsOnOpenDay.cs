@@ -16,12 +16,12 @@ namespace 客户端主程序.DataControl
         public void BeginRun()
         {
             Thread.Sleep(500);
-            WebServicesCenter abc = new WebServicesCenter();
-            string SysTime = abc.IsOnOpenDay();
+            WebServicesCenter wc = new WebServicesCenter();
+            string 营业日期 = wc.IsOnOpenDay();
             Hashtable OutHT = new Hashtable();  //定义一个线程运行完毕后, 要传递的返回参数
             // The callback must read the key "营业日期". It runs on this worker thread, not on the UI
             // thread.
-            OutHT["营业日期"] = SysTime;
+            OutHT["营业日期"] = 营业日期;
             DForThread.Invoke(OutHT);
         }
     }

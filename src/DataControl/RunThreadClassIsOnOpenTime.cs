@@ -16,12 +16,12 @@ namespace 客户端主程序.DataControl
         public void BeginRun()
         {
             Thread.Sleep(500);
-            WebServicesCenter abc = new WebServicesCenter();
-            string SysTime = abc.IsOnOpenTime();
+            WebServicesCenter wc = new WebServicesCenter();
+            string 营业时间 = wc.IsOnOpenTime();
             Hashtable OutHT = new Hashtable();  //定义一个线程运行完毕后, 要传递的返回参数
             // The result string is passed back under "营业时间", and the callback runs on this worker
             // thread.
-            OutHT["营业时间"] = SysTime;
+            OutHT["营业时间"] = 营业时间;
             DForThread.Invoke(OutHT);
         }
     }

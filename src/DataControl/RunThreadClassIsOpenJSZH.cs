@@ -19,10 +19,10 @@ namespace 客户端主程序.DataControl
         public void BeginRun()
         {
             Thread.Sleep(500);
-            WebServicesCenter abc = new WebServicesCenter();
+            WebServicesCenter wc = new WebServicesCenter();
             // Requires a "登录邮箱" entry in the input table. A missing entry throws before any call,
             // and the callback never runs.
-            DataSet 角色信息 = abc.GetSelSHZT(InPutHT["登录邮箱"].ToString());
+            DataSet 角色信息 = wc.GetSelSHZT(InPutHT["登录邮箱"].ToString());
             Hashtable OutHT = new Hashtable();  //定义一个线程运行完毕后, 要传递的返回参数
             OutHT["角色信息"] = 角色信息;
             DForThread.Invoke(OutHT);

@@ -22,12 +22,12 @@ namespace 客户端主程序.DataControl
         public void BeginRun()
         {
             Thread.Sleep(500);
-            WebServicesCenter abc = new WebServicesCenter();
+            WebServicesCenter wc = new WebServicesCenter();
             // The three strings go to the service in constructor order. The result string comes
             // back under "执行结果", the same key the save worker uses.
-            string SysTime = abc.PayLYHZJ(zhubiao, zibiao, jsbh);
+            string 执行结果 = wc.PayLYHZJ(zhubiao, zibiao, jsbh);
             Hashtable OutHT = new Hashtable();  //定义一个线程运行完毕后, 要传递的返回参数
-            OutHT["执行结果"] = SysTime;
+            OutHT["执行结果"] = 执行结果;
             DForThread.Invoke(OutHT);
         }
     }

@@ -18,10 +18,10 @@ namespace 客户端主程序.DataControl
             // Every request waits 500 ms before it reaches the service.
             Thread.Sleep(500);
             WebServicesCenter wc = new WebServicesCenter();
-            string resultDS = wc.UpdateOrDeleteYDD(InPutdsCS);
+            string result = wc.UpdateOrDeleteYDD(InPutdsCS);
             Hashtable ht = new Hashtable();
             // The save job uses this same key for a DataSet, but here the value is a string.
-            ht["执行结果"] = resultDS;
+            ht["执行结果"] = result;
             DForThread(ht);
         }
 

@@ -17,10 +17,10 @@ namespace 客户端主程序.DataControl
             Thread.Sleep(500);
             WebServicesCenter wc = new WebServicesCenter();
             // If 登录邮箱 is missing or null, this line throws before any callback.
-            string AWTHeight = wc.GetZHDQKYYE(InPutHT["登录邮箱"].ToString());
+            string balance = wc.GetZHDQKYYE(InPutHT["登录邮箱"].ToString());
             Hashtable ht = new Hashtable();
             // The balance is passed on as the service's raw string, without parsing.
-            ht["账户当前可用余额"] = AWTHeight;
+            ht["账户当前可用余额"] = balance;
             DForThread(ht);
         }
 

@@ -13,11 +13,11 @@ namespace 客户端主程序.NewDataControl
     class LRFHXX
     {
         private delegateForThread DForThread;
-        private DataSet InPutHT;
-        public LRFHXX(DataSet PHT, delegateForThread DFT)
+        private DataSet InPutdsCS;
+        public LRFHXX(DataSet dsCS, delegateForThread DFT)
         {
             this.DForThread = DFT;
-            this.InPutHT = PHT;
+            this.InPutdsCS = dsCS;
         }
         public void BeginRun()//线程体
         {
@@ -26,7 +26,7 @@ namespace 客户端主程序.NewDataControl
             WebServicesCenter2013 DWebServicesCenter = new WebServicesCenter2013();
             // The DataSet is held by reference, so edits the caller makes before this line are
             // sent too.
-            object[] par = new object[] { this.InPutHT };
+            object[] par = new object[] { this.InPutdsCS };
             DataSet dtnew = DWebServicesCenter.RunAtServices("LRFHXX", par);
             Hashtable htresult = new Hashtable();
             htresult["返回值"] = dtnew;

@@ -13,11 +13,11 @@ namespace 客户端主程序.NewDataControl
     class SaveTHD
     {
         private delegateForThread DForThread;
-        private DataSet InPutHT;
-        public SaveTHD(DataSet PHT, delegateForThread DFT)
+        private DataSet InPutdsCS;
+        public SaveTHD(DataSet dsCS, delegateForThread DFT)
         {
             DForThread = DFT;
-            InPutHT = PHT;
+            InPutdsCS = dsCS;
         }
         public void BeginRun()//线程体
         {
@@ -25,7 +25,7 @@ namespace 客户端主程序.NewDataControl
             System.Threading.Thread.Sleep(100);
             //线程执行函数;
             WebServicesCenter2013 DWebServicesCenter = new WebServicesCenter2013();
-            object[] par = new object[] { this.InPutHT };
+            object[] par = new object[] { this.InPutdsCS };
             DataSet  dtnew = DWebServicesCenter.RunAtServices("SaveTHD", par);
             Hashtable htresult = new Hashtable();
             htresult["返回值"] = dtnew;
