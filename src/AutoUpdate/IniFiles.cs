@@ -37,7 +37,7 @@ namespace AutoUpdate
             StringBuilder temp = new StringBuilder(255);
             // A missing section or key yields the empty default. Values longer than 254 characters
             // come back cut short, because the 255-character buffer includes the terminating null.
-            int i = GetPrivateProfileString(Section, Key, "", temp, 255, this.path);
+            GetPrivateProfileString(Section, Key, "", temp, 255, this.path);
             return temp.ToString();
         }
     }

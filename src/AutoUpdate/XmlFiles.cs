@@ -25,8 +25,7 @@ namespace AutoUpdate
         //查找某结点下的 xPath 结点名
         public XmlNode FindNode(string xPath)
         {
-            XmlNode node = this.SelectSingleNode(xPath);
-            return node;
+            return this.SelectSingleNode(xPath);
         }
 
         //查找某结点名下的内容
@@ -34,15 +33,13 @@ namespace AutoUpdate
         {
             // Throws when xPath matches nothing. GetNodeList does the same, while FindNode returns
             // null.
-            XmlNode node = this.SelectSingleNode(xPath);
-            return node.InnerText;
+            return this.SelectSingleNode(xPath).InnerText;
         }
 
         //查找某结点列表
         public XmlNodeList GetNodeList(string xPath)
         {
-            XmlNodeList nodeList = this.SelectSingleNode(xPath).ChildNodes;
-            return nodeList;
+            return this.SelectSingleNode(xPath).ChildNodes;
         }
     }
 }

@@ -18,7 +18,7 @@ namespace 客户端主程序.DataControl
             // Sort column, sort order and horizontal scroll are saved before rows change and
             // re-applied at the end, so the user's view is kept.
             DataGridViewColumn Sortcolumn = dataGridViewMain.SortedColumn;
-            SortOrder SortaaS = dataGridViewMain.SortOrder;
+            SortOrder Sortorder = dataGridViewMain.SortOrder;
             int col = dataGridViewMain.FirstDisplayedScrollingColumnIndex;
             // N is the row difference. With 5 table rows and a 3-row grid, N = 2 and two rows are
             // appended. With 3 table rows and 5 grid rows, N = -2 and two rows are removed.
@@ -60,20 +60,18 @@ namespace 客户端主程序.DataControl
             }
             // A sort is re-applied only if a column was sorted before. Otherwise rows stay in
             // table order.
-            if (SortaaS == SortOrder.Ascending)
+            if (Sortorder == SortOrder.Ascending)
             {
                 if (Sortcolumn != null)
                 {
-                    ListSortDirection Listaaa = ListSortDirection.Ascending;
-                    dataGridViewMain.Sort(Sortcolumn, Listaaa);
+                    dataGridViewMain.Sort(Sortcolumn, ListSortDirection.Ascending);
                 }
             }
-            if (SortaaS == SortOrder.Descending)
+            if (Sortorder == SortOrder.Descending)
             {
                 if (Sortcolumn != null)
                 {
-                    ListSortDirection Listaaa = ListSortDirection.Descending;
-                    dataGridViewMain.Sort(Sortcolumn, Listaaa);
+                    dataGridViewMain.Sort(Sortcolumn, ListSortDirection.Descending);
                 }
             }
             dataGridViewMain.FirstDisplayedScrollingColumnIndex = col;
